@@ -7,7 +7,6 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using static System.Windows.Forms.DataFormats;
-using static waterBoard7.c_Keyboard;
 
 using System.Xml.Linq;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;

@@ -5,8 +5,6 @@ using System.IO;
 using System.Management;
 using Microsoft.Win32;
 
-using AvmSDK;
-using AvInfo;
 using waterBoard7.forms;
 using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using System.Net.Http;

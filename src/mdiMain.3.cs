@@ -13,8 +13,6 @@ using System.Net.NetworkInformation;
 using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using PVS.MediaPlayer.Core.FFmpeg;
-using PVS.MediaPlayer.Core;
 using waterBoard7.forms;
 
 namespace waterBoard7

@@ -2,11 +2,9 @@ using AForge.Video;
 using AForge.Video.DirectShow;
 using Microsoft.WindowsAPICodePack.Shell;
 using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
-using ndi_dotnet;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PVS.MediaPlayer;
-using SharpDX.DXGI;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -21,7 +19,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Xml.Linq;
-using static ndi_dotnet.NDIlib;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ListView;
 
 namespace waterBoard7

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using waterBoard7.code;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.Linq;

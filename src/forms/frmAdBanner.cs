@@ -4,8 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using waterBoard7.lib;
-using waterBoard7.wrapper;
 
 namespace waterBoard7.forms
 {

@@ -8,11 +8,9 @@ using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using System.Text.Json;
 using System.Net.NetworkInformation;
-using NDILibDotNet2.Standard;
 using UdpClient = System.Net.Sockets.UdpClient;
 using IPEndPoint = System.Net.IPEndPoint;
 using AForge.Video.DirectShow;
-using waterBoard7.Helper;
 using PVS.MediaPlayer;
 
 namespace waterBoard7.forms

@@ -1,4 +1,3 @@
-using NDILibDotNet2.Net;
 using PVS.MediaPlayer;
 using QRCoder;
 using System;
@@ -6,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using static waterBoard7.GlobalKeyHook;
-using static PVS.MediaPlayer.Controller;
 using System.Linq;
 using AForge.Video;
 using System.Text.Json;

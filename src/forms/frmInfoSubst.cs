@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Drawing;
 using System.Collections.Generic;
-using static waterBoard7.CController;
 
 namespace waterBoard7.forms
 {

@@ -1,5 +1,4 @@
 using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Shell.Controls;
 using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using Newtonsoft.Json;
 using System;
@@ -12,7 +11,6 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using static waterBoard7.forms.frmScoreboardPreview;
 
 namespace waterBoard7.forms
 {

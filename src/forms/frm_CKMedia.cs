@@ -9,7 +9,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using waterBoard7.Classes;
 
 namespace waterBoard7.forms
 {
