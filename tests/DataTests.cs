@@ -19,9 +19,11 @@ namespace waterBoard7.Tests
         private readonly string sOldDir = Environment.CurrentDirectory;
         private readonly string sTempDir = Path.Combine(Path.GetTempPath(), "wb7data_" + Guid.NewGuid().ToString("N"));
 
+        // The program's output folder, where the build copied data/ (the runner's own folder may differ).
+        private static readonly string sBase = Path.GetDirectoryName(typeof(cG).Assembly.Location);
+
         public DataTests()
         {
-            string sBase = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(sTempDir);
             foreach (string f in Directory.GetFiles(sBase, "config*.xml"))
                 File.Copy(f, Path.Combine(sTempDir, Path.GetFileName(f)));
@@ -49,9 +51,9 @@ namespace waterBoard7.Tests
         }
 
         /// <summary>Every lang.xml key named in src/, as LoadLanguage and cRun.ReadXML read them.</summary>
-        private static IEnumerable<string> LangKeysInSource()
+        private static List<string> LangKeysInSource()
         {
-            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            DirectoryInfo dir = new DirectoryInfo(sBase);
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "src", "mdiMain.6.cs"))) dir = dir.Parent;
             Assert.NotNull(dir);
             var rx = new Regex(@"Element\(""(\w+)""\)\?\.Element\(cG\.sLang\)|""common/xml/lang\.xml"",\s*""LANG"",\s*""(\w+)""");
