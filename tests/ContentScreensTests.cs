@@ -1,0 +1,215 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using waterBoard7;
+using waterBoard7.forms;
+using Xunit;
+
+namespace waterBoard7.Tests
+{
+    /// <summary>
+    /// The content screens: capture and camera inputs, URL page, match stats, referees and the
+    /// team database, each through the forms and the main window as the program joins them.
+    /// </summary>
+    [Collection("cwd")]
+    public class ContentScreensTests
+    {
+        /// <summary>A temporary working directory holding the shipped texts and templates.</summary>
+        private sealed class TempCwd : IDisposable
+        {
+            private readonly string sOld = Environment.CurrentDirectory;
+            private readonly string sDir = Path.Combine(Path.GetTempPath(), "wb7content_" + Guid.NewGuid().ToString("N"));
+
+            public TempCwd()
+            {
+                string sSrc = AppDomain.CurrentDomain.BaseDirectory;
+                CopyDir(Path.Combine(sSrc, "common", "xml"), Path.Combine(sDir, "common", "xml"));
+                CopyDir(Path.Combine(sSrc, "common", "vizrt", "current"), Path.Combine(sDir, "common", "vizrt", "current"));
+                Directory.CreateDirectory(Path.Combine(sDir, "common", "data"));
+                foreach (string f in Directory.GetFiles(sSrc, "config*.xml"))
+                    File.Copy(f, Path.Combine(sDir, Path.GetFileName(f)));
+                Environment.CurrentDirectory = sDir;
+            }
+
+            private static void CopyDir(string sFrom, string sTo)
+            {
+                Directory.CreateDirectory(sTo);
+                if (!Directory.Exists(sFrom)) return;
+                foreach (string f in Directory.GetFiles(sFrom))
+                    File.Copy(f, Path.Combine(sTo, Path.GetFileName(f)));
+                foreach (string d in Directory.GetDirectories(sFrom))
+                    CopyDir(d, Path.Combine(sTo, Path.GetFileName(d)));
+            }
+
+            public void Dispose()
+            {
+                Environment.CurrentDirectory = sOld;
+                try { Directory.Delete(sDir, true); } catch { }
+            }
+        }
+
+        private static mdiMain Main()
+        {
+            if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
+            if (cG.f_MAIN == null) cG.f_MAIN = new mdiMain();
+            return cG.f_MAIN;
+        }
+
+        private static T MainField<T>(string sName) =>
+            (T)typeof(mdiMain).GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main());
+
+        private static DataGridView Grid(Form f) => (DataGridView)f.Controls.Find("dgv", true)[0];
+
+        [Fact]
+        public void Capture_StartsOnTheBoardPanel_RecordsTheSource_AndStopsSafely()
+        {
+            using (new TempCwd())
+            {
+                Main();
+                var fAd = new frmAdCapture();
+                fAd.SetArea(new System.Drawing.Rectangle(0, 0, 320, 240));
+                fAd.StartCapture();
+                Assert.True(fAd.IsRunning);
+                Assert.Equal("Capture", cRun.ReadXML("start.xml", "SETTINGS", "Ad", "Start"));
+                Assert.True(MainField<frm_Ad>("f_Ad").PulseStatus());
+                fAd.Stop();
+                Assert.False(fAd.IsRunning);
+                fAd.Stop();
+
+                var fCK = new frm_CKCapture();
+                fCK.StartCapture();
+                Assert.True(fCK.IsRunning);
+                Assert.Equal("Capture", cRun.ReadXML("start.xml", "SETTINGS", "CK", "Start"));
+                Assert.True(MainField<frm_CK>("f_CK").PulseStatus());
+                fCK.Stop();
+                Assert.False(fCK.IsRunning);
+                fAd.Dispose();
+                fCK.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Camera_ListsDevices_StartsOnTheBoardPanel_AndStopReturnsStopped()
+        {
+            using (new TempCwd())
+            {
+                Main();
+                var fAd = new frmAdCamera();
+                fAd.ShowForm();
+                // No UI context here: the start's continuations run on the pool.
+                Task.Run(() => fAd.StartCamera()).Wait();
+                Assert.True(fAd.IsRunning);
+                Assert.Equal("Camera", cRun.ReadXML("start.xml", "SETTINGS", "Ad", "Start"));
+                fAd.Stop();
+                Assert.False(fAd.IsRunning);
+                fAd.Stop();
+
+                var fCK = new frm_CKCamera();
+                fCK.ShowForm();
+                Task.Run(() => fCK.StartCamera()).Wait();
+                Assert.True(fCK.IsRunning);
+                Assert.Equal("Camera", cRun.ReadXML("start.xml", "SETTINGS", "CK", "Start"));
+                fCK.Stop();
+                Assert.False(fCK.IsRunning);
+                fAd.Dispose();
+                fCK.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Youtube_ShowOpensTheAddressOnTheInfoBoard()
+        {
+            using (new TempCwd())
+            {
+                Main();
+                var f = new frmYoutube();
+                f.Controls.Find("tbURL", true)[0].Text = "  https://example.org/match  ";
+                f.ShowPage();
+
+                var html = MainField<Form>("f_BoardHtml");
+                var wb = (Microsoft.Web.WebView2.WinForms.WebView2)html.Controls.Find("wb", true)[0];
+                Assert.Equal("https://example.org/match", wb.CoreWebView2.Source);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Stats_SavedRowsReloadAndShowOnTheStatsPage()
+        {
+            using (new TempCwd())
+            {
+                Main();
+                var f = new frmStatsStats();
+                f.ShowForm();
+                Grid(f).Rows.Add("13", "Shots", "19");
+                Grid(f).Rows.Add("", "", "");
+                f.SaveDataGridViewToXml();
+
+                var xRows = XDocument.Load("common/data/dataStats.xml").Root.Elements("Row").ToList();
+                Assert.Single(xRows);
+                Assert.Equal("Shots", xRows[0].Element("colStats").Value);
+                Assert.Equal("19", xRows[0].Element("colGuest").Value);
+
+                var f2 = new frmStatsStats();
+                f2.ShowForm();
+                f2.ShowStats();
+                string sHtml = File.ReadAllText("common/vizrt/current/Stats.html");
+                Assert.Contains("<span class='infoText'>Shots</span>", sHtml);
+                Assert.Contains(">13<", sHtml);
+                f.Dispose();
+                f2.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Referee_SavedNamesAppearOnTheRefereeGraphic()
+        {
+            using (new TempCwd())
+            {
+                Main();
+                new XDocument(new XElement("Referees", new XElement("Referee", new XAttribute("Name", "Anna Main")))).Save("common/data/referees.xml");
+                var f = new frmInfoReferee();
+                f.ShowForm();
+                Assert.Equal("Anna Main", Grid(f).Rows[0].Cells[0].Value);
+                Grid(f).Rows.Add("  ");
+                Grid(f).Rows.Add("Ben Line");
+                f.SaveReferees();
+
+                Main().ReWriteHTML4Referee(null, "Color.Black");
+                string sHtml = File.ReadAllText("common/vizrt/current/Referee.html");
+                Assert.Contains("<div class='Referee'>Anna Main</div><div class='Assistant'>Ben Line</div>", sHtml);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TeamList_LoadsASavedTeamIntoThePlayersForm()
+        {
+            using (new TempCwd())
+            {
+                cRun.UpdateXMLDataList(@"common/data/dataTeams.xml", "TEAMS", "0123456789ABCDEF", "TeamList", "Sharks");
+                new XDocument(new XElement("Players",
+                    new XElement("Group", new XAttribute("Tag", "P"), new XAttribute("Name", "")),
+                    new XElement("Player", new XAttribute("Number", "7"), new XAttribute("Name", "Kim Diver"),
+                        new XAttribute("ImageForEvents", ""), new XAttribute("ImageForShow", ""),
+                        new XAttribute("PathForEvents", ""), new XAttribute("PathForShow", ""))))
+                    .Save(@"common/data/team_0123456789ABCDEF.xml");
+
+                var fPlayers = new frmInfoPlayers();
+                var f = new frmInfoTeamList();
+                f.ShowForm(fPlayers);
+                Assert.Equal("Sharks", Grid(f).Rows[0].Cells[0].Value);
+                f.LoadTeam(0);
+
+                Assert.Contains(Grid(fPlayers).Rows.Cast<DataGridViewRow>(), r => (r.Cells[1].Value as string) == "Kim Diver");
+                Assert.Equal("Sharks", fPlayers.Controls.Find("lblTitle", true)[0].Text);
+                f.Dispose();
+                fPlayers.Dispose();
+            }
+        }
+    }
+}
