@@ -181,8 +181,8 @@ namespace waterBoard7
                     // CURRENT/Sp falls back to the St default in Program.LoadInitValues.
                     new XElement("CURRENT",
                         new XElement("St", "3E5CBD5FBD984FEE"),
-                        new XElement("Ad", "CCC4CE1F15554FC5"),
-                        new XElement("CK", "BCB2D11C01984A59")),
+                        new XElement("Ad", "A72F3ACADACE4FA0"),
+                        new XElement("CK", "2A359B3F0F2C4F76")),
                     new XElement("PERIOD",
                         new XElement("Timeout", "60"),
                         new XElement("UseTimeout", "true"),
