@@ -9,21 +9,11 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class CRunTests : IDisposable
     {
-        private readonly string sOldDir;
-        private readonly string sTempDir;
-
-        public CRunTests()
-        {
-            sOldDir = Environment.CurrentDirectory;
-            sTempDir = Path.Combine(Path.GetTempPath(), "wb7_crun_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(sTempDir);
-            Environment.CurrentDirectory = sTempDir;
-        }
+        private readonly TempWorkDir workDir = new TempWorkDir(false);
 
         public void Dispose()
         {
-            Environment.CurrentDirectory = sOldDir;
-            try { Directory.Delete(sTempDir, true); } catch (Exception) { }
+            workDir.Dispose();
         }
 
         [Fact]

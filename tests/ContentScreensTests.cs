@@ -18,40 +18,6 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class ContentScreensTests
     {
-        /// <summary>A temporary working directory holding the shipped texts and templates.</summary>
-        private sealed class TempCwd : IDisposable
-        {
-            private readonly string sOld = Environment.CurrentDirectory;
-            private readonly string sDir = Path.Combine(Path.GetTempPath(), "wb7content_" + Guid.NewGuid().ToString("N"));
-
-            public TempCwd()
-            {
-                string sSrc = AppDomain.CurrentDomain.BaseDirectory;
-                CopyDir(Path.Combine(sSrc, "common", "xml"), Path.Combine(sDir, "common", "xml"));
-                CopyDir(Path.Combine(sSrc, "common", "vizrt", "current"), Path.Combine(sDir, "common", "vizrt", "current"));
-                Directory.CreateDirectory(Path.Combine(sDir, "common", "data"));
-                foreach (string f in Directory.GetFiles(sSrc, "config*.xml"))
-                    File.Copy(f, Path.Combine(sDir, Path.GetFileName(f)));
-                Environment.CurrentDirectory = sDir;
-            }
-
-            private static void CopyDir(string sFrom, string sTo)
-            {
-                Directory.CreateDirectory(sTo);
-                if (!Directory.Exists(sFrom)) return;
-                foreach (string f in Directory.GetFiles(sFrom))
-                    File.Copy(f, Path.Combine(sTo, Path.GetFileName(f)));
-                foreach (string d in Directory.GetDirectories(sFrom))
-                    CopyDir(d, Path.Combine(sTo, Path.GetFileName(d)));
-            }
-
-            public void Dispose()
-            {
-                Environment.CurrentDirectory = sOld;
-                try { Directory.Delete(sDir, true); } catch { }
-            }
-        }
-
         private static mdiMain Main()
         {
             if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
@@ -67,7 +33,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Capture_StartsOnTheBoardPanel_RecordsTheSource_AndStopsSafely()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 Main();
                 var fAd = new frmAdCapture();
@@ -95,7 +61,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Camera_ListsDevices_StartsOnTheBoardPanel_AndStopReturnsStopped()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 Main();
                 var fAd = new frmAdCamera();
@@ -123,7 +89,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Youtube_ShowOpensTheAddressOnTheInfoBoard()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 Main();
                 var f = new frmYoutube();
@@ -140,7 +106,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Stats_SavedRowsReloadAndShowOnTheStatsPage()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 Main();
                 var f = new frmStatsStats();
@@ -168,7 +134,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Referee_SavedNamesAppearOnTheRefereeGraphic()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 Main();
                 new XDocument(new XElement("Referees", new XElement("Referee", new XAttribute("Name", "Anna Main")))).Save("common/data/referees.xml");
@@ -189,7 +155,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void TeamList_LoadsASavedTeamIntoThePlayersForm()
         {
-            using (new TempCwd())
+            using (new TempWorkDir())
             {
                 cRun.UpdateXMLDataList(@"common/data/dataTeams.xml", "TEAMS", "0123456789ABCDEF", "TeamList", "Sharks");
                 new XDocument(new XElement("Players",

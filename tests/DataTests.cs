@@ -16,38 +16,19 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class DataTests : IDisposable
     {
-        private readonly string sOldDir = Environment.CurrentDirectory;
-        private readonly string sTempDir = Path.Combine(Path.GetTempPath(), "wb7data_" + Guid.NewGuid().ToString("N"));
+        private readonly TempWorkDir workDir = new TempWorkDir();
 
-        // The program's output folder, where the build copied data/ (the runner's own folder may differ).
-        private static readonly string sBase = Path.GetDirectoryName(typeof(cG).Assembly.Location);
+        // The program's output folder, where the build copied data/.
+        private static readonly string sBase = TempWorkDir.OutputDir;
 
         public DataTests()
         {
-            Directory.CreateDirectory(sTempDir);
-            foreach (string f in Directory.GetFiles(sBase, "config*.xml"))
-                File.Copy(f, Path.Combine(sTempDir, Path.GetFileName(f)));
-            foreach (string sDir in new[] { "common/xml", "common/data", "common/images" })
-                CopyDir(Path.Combine(sBase, sDir), Path.Combine(sTempDir, sDir));
-            Environment.CurrentDirectory = sTempDir;
             cG.sLang = "EN";
         }
 
         public void Dispose()
         {
-            Environment.CurrentDirectory = sOldDir;
-            try { Directory.Delete(sTempDir, true); } catch { }
-        }
-
-        private static void CopyDir(string sFrom, string sTo)
-        {
-            Directory.CreateDirectory(sTo);
-            foreach (string f in Directory.GetFiles(sFrom, "*", SearchOption.AllDirectories))
-            {
-                string sTarget = Path.Combine(sTo, f.Substring(sFrom.Length).TrimStart('/', '\\'));
-                Directory.CreateDirectory(Path.GetDirectoryName(sTarget));
-                File.Copy(f, sTarget);
-            }
+            workDir.Dispose();
         }
 
         /// <summary>Every lang.xml key named in src/, as LoadLanguage and cRun.ReadXML read them.</summary>

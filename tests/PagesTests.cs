@@ -21,34 +21,7 @@ namespace waterBoard7.Tests
     public class PagesTests
     {
         const string CUR = "common/vizrt/current/";
-        static readonly string IMG = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
-
-        sealed class WorkDir : IDisposable
-        {
-            readonly string sOld = Environment.CurrentDirectory;
-            readonly string sDir = Path.Combine(Path.GetTempPath(), "wb7pages_" + Guid.NewGuid().ToString("N"));
-
-            public WorkDir()
-            {
-                string sBase = AppDomain.CurrentDomain.BaseDirectory;
-                Copy(Path.Combine(sBase, "common"), Path.Combine(sDir, "common"));
-                foreach (string f in Directory.GetFiles(sBase, "*.xml")) File.Copy(f, Path.Combine(sDir, Path.GetFileName(f)));
-                Environment.CurrentDirectory = sDir;
-            }
-
-            static void Copy(string from, string to)
-            {
-                Directory.CreateDirectory(to);
-                foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
-                foreach (string d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
-            }
-
-            public void Dispose()
-            {
-                Environment.CurrentDirectory = sOld;
-                try { Directory.Delete(sDir, true); } catch (Exception) { }
-            }
-        }
+        static readonly string IMG = Path.Combine(TempWorkDir.OutputDir, "common/images/Blank.png");
 
         static mdiMain Main()
         {
@@ -80,7 +53,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void GameBoard_HasEveryElementTheBoardScriptsSet()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 string sSep = cG.sScoreSeperator;
@@ -105,7 +78,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void CKBoard_MasterPageLoadsTheScoreAndEventPages()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "CK";
@@ -135,7 +108,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void InfoGraphics_ShowTheGivenValues()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "St";
@@ -174,7 +147,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Banner_StartsTheClockItShows()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "St";
@@ -190,7 +163,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void TeamPages_ListThePlayersAndOfficials()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "St";
@@ -218,7 +191,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void TablePages_ShowTheRows()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "St";
@@ -262,7 +235,7 @@ namespace waterBoard7.Tests
         [Fact]
         public void Remote_LogonPageAndPinCheckedCommand()
         {
-            using (new WorkDir())
+            using (new TempWorkDir())
             {
                 mdiMain main = Main();
                 string sPin = cG.sPIN;

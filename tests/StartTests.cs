@@ -17,30 +17,9 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class StartTests : IDisposable
     {
-        private readonly string sOldDir = Environment.CurrentDirectory;
-        private readonly string sTempDir = Path.Combine(Path.GetTempPath(), "wb7start_" + Guid.NewGuid().ToString("N"));
+        private readonly TempWorkDir workDir = new TempWorkDir();
         private Thread tMain;
         private Exception exMain;
-
-        public StartTests()
-        {
-            string sOut = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(sTempDir);
-            if (Directory.Exists(Path.Combine(sOut, "common")))
-            {
-                foreach (string sFile in Directory.GetFiles(Path.Combine(sOut, "common"), "*", SearchOption.AllDirectories))
-                {
-                    string sTarget = Path.Combine(sTempDir, sFile.Substring(sOut.Length).TrimStart(Path.DirectorySeparatorChar));
-                    Directory.CreateDirectory(Path.GetDirectoryName(sTarget));
-                    File.Copy(sFile, sTarget);
-                }
-            }
-            foreach (string sFile in Directory.GetFiles(sOut, "config*.xml"))
-            {
-                File.Copy(sFile, Path.Combine(sTempDir, Path.GetFileName(sFile)));
-            }
-            Environment.CurrentDirectory = sTempDir;
-        }
 
         public void Dispose()
         {
@@ -57,8 +36,7 @@ namespace waterBoard7.Tests
             }
             finally
             {
-                Environment.CurrentDirectory = sOldDir;
-                try { Directory.Delete(sTempDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+                workDir.Dispose();
             }
         }
 

@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+
+namespace waterBoard7.Tests
+{
+    /// <summary>
+    /// A temporary working directory for a test, holding a copy of the data the build ships beside
+    /// the program (config*.xml, common/, media/), which the program reads from its working
+    /// directory. Dispose restores the working directory and deletes the copy.
+    /// </summary>
+    internal sealed class TempWorkDir : IDisposable
+    {
+        // The runner runs without app domains, so the program's folder is found by its assembly.
+        internal static readonly string OutputDir = Path.GetDirectoryName(typeof(cG).Assembly.Location);
+
+        internal readonly string Dir = Path.Combine(Path.GetTempPath(), "wb7test_" + Guid.NewGuid().ToString("N"));
+        private readonly string sOldDir = Environment.CurrentDirectory;
+
+        internal TempWorkDir(bool bWithData = true)
+        {
+            Directory.CreateDirectory(Dir);
+            if (bWithData)
+            {
+                foreach (string sFile in Directory.GetFiles(OutputDir, "*", SearchOption.AllDirectories))
+                {
+                    string sRel = sFile.Substring(OutputDir.Length).TrimStart(Path.DirectorySeparatorChar);
+                    bool bData = sRel.StartsWith("common" + Path.DirectorySeparatorChar) || sRel.StartsWith("media" + Path.DirectorySeparatorChar)
+                        || (sRel.StartsWith("config") && sRel.EndsWith(".xml"));
+                    if (!bData) continue;
+                    string sTarget = Path.Combine(Dir, sRel);
+                    Directory.CreateDirectory(Path.GetDirectoryName(sTarget));
+                    File.Copy(sFile, sTarget);
+                }
+            }
+            Environment.CurrentDirectory = Dir;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = sOldDir;
+            try { Directory.Delete(Dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+    }
+}
