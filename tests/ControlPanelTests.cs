@@ -29,9 +29,8 @@ namespace waterBoard7.Tests
                 string sDir = Path.Combine(Path.GetTempPath(), "wb7-cpanel-" + Guid.NewGuid().ToString("N"));
                 try
                 {
-                    CopyData(AppDomain.CurrentDomain.BaseDirectory, sDir);
+                    CopyData(Path.GetDirectoryName(typeof(cG).Assembly.Location), sDir);
                     Environment.CurrentDirectory = sDir;
-                    cG.bEnd = false;
                     cG.bIsRunning = false;
                     cG.f_Intro = new frmIntro();
                     Program.LoadInitValues();
@@ -46,7 +45,7 @@ namespace waterBoard7.Tests
                 finally
                 {
                     cG.bIsRunning = false;
-                    cG.bEnd = true;
+                    (typeof(mdiMain).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(cG.f_MAIN) as System.Timers.Timer)?.Stop();
                     GlobalKeyHook.Instance.ReleaseAll();
                     Environment.CurrentDirectory = sOldDir;
                     try { Directory.Delete(sDir, true); } catch { }
