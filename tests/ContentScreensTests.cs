@@ -109,6 +109,7 @@ namespace waterBoard7.Tests
             using (new TempWorkDir())
             {
                 Main();
+                File.Delete("common/data/dataStats.xml");
                 var f = new frmStatsStats();
                 f.ShowForm();
                 Grid(f).Rows.Add("13", "Shots", "19");
@@ -157,6 +158,7 @@ namespace waterBoard7.Tests
         {
             using (new TempWorkDir())
             {
+                File.Delete("common/data/dataTeams.xml");
                 cRun.UpdateXMLDataList(@"common/data/dataTeams.xml", "TEAMS", "0123456789ABCDEF", "TeamList", "Sharks");
                 new XDocument(new XElement("Players",
                     new XElement("Group", new XAttribute("Tag", "P"), new XAttribute("Name", "")),

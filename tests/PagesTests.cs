@@ -237,7 +237,8 @@ namespace waterBoard7.Tests
         {
             using (new TempWorkDir())
             {
-                mdiMain main = Main();
+                // The server hands commands to the main window's thread: this test's thread, which pumps.
+                mdiMain main = cG.f_MAIN = new mdiMain();
                 string sPin = cG.sPIN;
                 cG.sPIN = "4321";
                 cG.UserAPI.StartServer();

@@ -5,6 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/waterBoard7.Tests.csproj -c Release -v q -nologo
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
-runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd tests/bin/Release/net48
-MONO_IOMAP=all xvfb-run -a mono "$runner" waterBoard7.Tests.dll -parallel none -noappdomain
+# The runner runs from the program's output folder without app domains, so the program finds its
+# files beside it (AppDomain.BaseDirectory) as it does when started.
+cp "$packages/xunit.runner.console/2.9.3/tools/net48/"xunit.{console.exe,console.exe.config,runner.reporters.net452.dll,runner.utility.net452.dll} .
+MONO_IOMAP=all timeout 1200 xvfb-run -a mono xunit.console.exe waterBoard7.Tests.dll -parallel none -noappdomain

@@ -146,6 +146,8 @@ namespace waterBoard7.forms
                 // Stops a pending retry so a hidden board does not reload a page.
                 timerWait.Enabled = false;
 
+                // A board that was never shown has no handle and nothing loaded to blank.
+                if (!wb.IsHandleCreated) return;
                 wb.Invoke(new Action(() =>
                 {
                     if (wb.CoreWebView2 != null)
