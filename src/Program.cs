@@ -249,7 +249,7 @@ namespace waterBoard7
                 cG.iMode = int.TryParse(xDoc.Element("SETTINGS")?.Element("BOARD")?.Element("Mode")?.Value, out int iM) ? iM : 0;
 
                 cG.iTO = int.TryParse(xDoc.Element("SETTINGS")?.Element("PERIOD")?.Element("Timeout")?.Value, out int iTO) ? iTO : 60;
-                cG.bTO = bool.TryParse(xDoc.Element("SETTINGS")?.Element("BOARD")?.Element("UseTimeout")?.Value, out bool bTO) ? bTO : true;
+                cG.bTO = bool.TryParse(xDoc.Element("SETTINGS")?.Element("PERIOD")?.Element("UseTimeout")?.Value, out bool bTO) ? bTO : true;
                 cG.iSC = int.TryParse(xDoc.Element("SETTINGS")?.Element("PERIOD")?.Element("ShotClock")?.Value, out int iSC) ? iSC : 30;
                 cG.bSC = bool.TryParse(xDoc.Element("SETTINGS")?.Element("PERIOD")?.Element("UseShotClock")?.Value, out bool bSC) ? bSC : true;
 
@@ -300,7 +300,8 @@ namespace waterBoard7
                 cG.iP4 = int.TryParse(xDoc.Element("SETTINGS")?.Element("PERIOD")?.Element("P4")?.Value, out int iP4) ? iP4 : 8;
                 cG.iBackVideoOpacity = int.TryParse(xDoc.Element("SETTINGS")?.Element("BOARD")?.Element("BackVideoOpacity")?.Value, out int iBackVideoOpacity) ? iBackVideoOpacity : 6;
                 cG.iImageDuration = int.TryParse(xDoc.Element("SETTINGS")?.Element("BOARD")?.Element("ImagePlayDuration")?.Value, out int iImageDuration) ? iImageDuration : 5;
-                cG.iMediaVolume = int.TryParse(xDoc.Element("SETTINGS")?.Element("MEDIAPLAYER")?.Element("Volume")?.Value, out int iVolume) ? iVolume : 0;
+                cG.iMediaVolume = xDoc.Element("SETTINGS")?.Element("MEDIAPLAYER")?.Element("Volume")?.Value == "On" ? 1 : 0;
+                cG.bAdd2Events = bool.TryParse(xDoc.Element("SETTINGS")?.Element("BOARD")?.Element("Add2Events")?.Value, out bool bAdd2Events) && bAdd2Events;
                 cG.sCK_Color = xDoc.Element("SETTINGS")?.Element("CK")?.Element("KeyColor")?.Value ?? "Transparent";
 
                 // Current State'i aktif board için kopyala storage klasörüne

@@ -49,7 +49,7 @@ namespace waterBoard7
                 }
 
                 int minutes = int.Parse(time[0]);
-                int seconds = int.Parse(time[1]);
+                double seconds = double.Parse(time[1], System.Globalization.CultureInfo.InvariantCulture);
 
 
 
@@ -371,8 +371,8 @@ namespace waterBoard7
         document.getElementById('txt_extraText02').innerText = '{ConvertDT(f_CPanel.tbExtra02.Text).Replace("\r\n", "\\n").Replace("\n", "\\n")}';
         document.getElementById('txt_chronometer').innerText = '{chronometerText}';
         document.getElementById('txt_shotClock').innerText = '{shotClockText}';
-        document.getElementById('pos_penaltyPlayersHome').innerHTML = '{JsonSerializer.Serialize(f_CPanel.GetPenaltyHomeHTML())}';
-        document.getElementById('pos_penaltyPlayersGuest').innerHTML = '{JsonSerializer.Serialize(f_CPanel.GetPenaltyGuestHTML())}'
+        document.getElementById('pos_penaltyPlayersHome').innerHTML = {JsonSerializer.Serialize(f_CPanel.GetPenaltyHomeHTML())};
+        document.getElementById('pos_penaltyPlayersGuest').innerHTML = {JsonSerializer.Serialize(f_CPanel.GetPenaltyGuestHTML())}
         ";
                 }
                 else
@@ -390,8 +390,8 @@ namespace waterBoard7
         document.getElementById('txt_extraText01').innerText = '{ConvertDT(f_CPanel.tbExtra01.Text).Replace("\r\n", "\\n").Replace("\n", "\\n")}';
         document.getElementById('txt_extraText02').innerText = '{ConvertDT(f_CPanel.tbExtra02.Text).Replace("\r\n", "\\n").Replace("\n", "\\n")}';
         document.getElementById('txt_chronometer').innerText = '{chronometerText}';
-        document.getElementById('pos_penaltyPlayersHome').innerHTML = '{JsonSerializer.Serialize(f_CPanel.GetPenaltyHomeHTML())}';
-        document.getElementById('pos_penaltyPlayersGuest').innerHTML = '{JsonSerializer.Serialize(f_CPanel.GetPenaltyGuestHTML())}';
+        document.getElementById('pos_penaltyPlayersHome').innerHTML = {JsonSerializer.Serialize(f_CPanel.GetPenaltyHomeHTML())};
+        document.getElementById('pos_penaltyPlayersGuest').innerHTML = {JsonSerializer.Serialize(f_CPanel.GetPenaltyGuestHTML())};
         document.getElementById('txt_shotClock').innerText = '{shotClockText}'
         ";
                 }
@@ -480,9 +480,9 @@ namespace waterBoard7
 
                         CK_CreateHTML(sPage, sDOM); break;
             }
-            // One-shot timer (AutoReset is false). With no SynchronizingObject set, Elapsed runs
-            // on a thread-pool thread.
+            // One-shot timer (AutoReset is false). Elapsed runs on the UI thread.
             var timer = new System.Timers.Timer(500); // 500 ms
+            timer.SynchronizingObject = this;
 
             timer.Elapsed += (sender, e) =>
             {

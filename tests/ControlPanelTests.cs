@@ -20,79 +20,10 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class ControlPanelTests
     {
-        private static void OnPanel(Action<frmCPanel> body)
-        {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                string sOldDir = Environment.CurrentDirectory;
-                string sDir = Path.Combine(Path.GetTempPath(), "wb7-cpanel-" + Guid.NewGuid().ToString("N"));
-                try
-                {
-                    CopyData(Path.GetDirectoryName(typeof(cG).Assembly.Location), sDir);
-                    Environment.CurrentDirectory = sDir;
-                    cG.bIsRunning = false;
-                    cG.f_Intro = new frmIntro();
-                    Program.LoadInitValues();
-                    cG.f_MAIN = new mdiMain();
-                    var panel = (frmCPanel)typeof(mdiMain).GetField("f_CPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cG.f_MAIN);
-                    body(panel);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                finally
-                {
-                    cG.bIsRunning = false;
-                    (typeof(mdiMain).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(cG.f_MAIN) as System.Timers.Timer)?.Stop();
-                    GlobalKeyHook.Instance.ReleaseAll();
-                    Environment.CurrentDirectory = sOldDir;
-                    try { Directory.Delete(sDir, true); } catch { }
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        private static void CopyData(string sFrom, string sTo)
-        {
-            Directory.CreateDirectory(sTo);
-            foreach (string f in Directory.GetFiles(sFrom, "*.xml"))
-                File.Copy(f, Path.Combine(sTo, Path.GetFileName(f)));
-            string sCommon = Path.Combine(sFrom, "common");
-            if (!Directory.Exists(sCommon)) return;
-            foreach (string d in Directory.GetDirectories(sCommon, "*", SearchOption.AllDirectories))
-                Directory.CreateDirectory(Path.Combine(sTo, d.Substring(sFrom.Length).TrimStart(Path.DirectorySeparatorChar)));
-            foreach (string f in Directory.GetFiles(sCommon, "*", SearchOption.AllDirectories))
-                File.Copy(f, Path.Combine(sTo, f.Substring(sFrom.Length).TrimStart(Path.DirectorySeparatorChar)));
-        }
-
-        /// <summary>Pumps messages until cond holds or the time is up.</summary>
-        private static bool PumpUntil(Func<bool> cond, double dSeconds = 3)
-        {
-            DateTime deadline = DateTime.Now.AddSeconds(dSeconds);
-            while (DateTime.Now < deadline)
-            {
-                Application.DoEvents();
-                if (cond()) return true;
-                Thread.Sleep(10);
-            }
-            return cond();
-        }
-
-        private static void Pump(double dSeconds)
-        {
-            PumpUntil(() => false, dSeconds);
-        }
-
-        /// <summary>Raises the control's Click as a mouse click does (the panel is not on screen).</summary>
-        private static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
+        private static void OnPanel(Action<frmCPanel> body) => Ui.OnPanel(body);
+        private static bool PumpUntil(Func<bool> cond, double dSeconds = 3) => Ui.PumpUntil(cond, dSeconds);
+        private static void Pump(double dSeconds) => Ui.PumpUntil(() => false, dSeconds);
+        private static void Click(Control c) => Ui.Click(c);
 
         private static double Seconds(string sChrono)
         {

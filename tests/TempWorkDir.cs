@@ -37,6 +37,10 @@ namespace waterBoard7.Tests
 
         public void Dispose()
         {
+            // The main window a test built belongs to that test's thread: its board tick stops and
+            // the next test builds its own.
+            Ui.Field<System.Timers.Timer>(cG.f_MAIN, "timer")?.Stop();
+            cG.f_MAIN = null;
             Environment.CurrentDirectory = sOldDir;
             try { Directory.Delete(Dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }

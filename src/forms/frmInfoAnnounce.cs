@@ -295,7 +295,7 @@ namespace waterBoard7.forms
 
             // This is persisted on every call, including the one LoadInitValues makes while
             // loading.
-            cRun.UpdateXML("config.xml", "CONFIG", "BACK", "ANNOUNCE", sBackground);
+            cRun.UpdateXML("config.xml", "CONFIG", "BACK", "Announce", sBackground);
             picSp01.Focus();
         }
 

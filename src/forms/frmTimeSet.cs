@@ -430,7 +430,7 @@ namespace waterBoard7.forms
             }
 
             // Max penalized players (UI shows +1, so subtract 1 to get the output limit)
-            if (int.TryParse(this.tbPen04.Text.Trim(), out int pheVal))
+            if (int.TryParse(this.tbPen04.Text.Trim().TrimStart('#'), out int pheVal))
             {
                 // For example, a UI value of 3 gives a stored limit of 2. The PenaltyConfig string
                 // keeps the 3 as typed.
