@@ -8,8 +8,9 @@ using System.Xml.Linq;
 namespace waterBoard7.forms
 {
     /// <summary>
-    /// Camera source of the Ad screen: a video device, one of its formats and a display mode;
-    /// the frames are drawn onto the Ad board's media panel by cCamera.
+    /// Camera source of the Ad screen (frm_CKCamera: of the chroma key screen): a video device, one
+    /// of its formats and a display mode; the frames are drawn onto that board's media panel by
+    /// cCamera.
     /// </summary>
     public partial class frmAdCamera : Form
     {
@@ -20,15 +21,20 @@ namespace waterBoard7.forms
         private cCamera oCamera;
         private string sStartText = "Start";
         private string sStopText = "Stop";
+        /// <summary>"Ad" or "CK": the screen whose board this source feeds, and its start.xml section.</summary>
+        private readonly string sScreen;
 
-        public frmAdCamera()
+        public frmAdCamera() : this("Ad") { }
+
+        protected frmAdCamera(string sScreen)
         {
+            this.sScreen = sScreen;
             InitializeComponent();
             LoadLanguage();
 
             string[] sMode = { "Center", "CoverCenter", "Original", "SizeToFit", "SizeToFitCenter", "Stretch", "ZoomCenter" };
             cmbMode.Items.AddRange(sMode);
-            cmbMode.Text = cRun.ReadXML("start.xml", "SETTINGS", "Ad", "DisplayMode") ?? "Stretch";
+            cmbMode.Text = cRun.ReadXML("start.xml", "SETTINGS", sScreen, "DisplayMode") ?? "Stretch";
             if (cmbMode.SelectedIndex < 0) cmbMode.Text = "Stretch";
 
             DarkCombo(cmbDevice);
@@ -111,19 +117,19 @@ namespace waterBoard7.forms
         }
 
         /// <summary>
-        /// Starts the chosen device onto the Ad panel. The Ad screen shows one source at a time,
+        /// Starts the chosen device onto the board's panel. The screen shows one source at a time,
         /// so media and capture are stopped first.
         /// </summary>
         internal async Task StartCamera()
         {
             Stop();
-            cG.f_MAIN.AdStopMedia();
-            cG.f_MAIN.AdStopCapture();
+            if (sScreen == "Ad") { cG.f_MAIN.AdStopMedia(); cG.f_MAIN.AdStopCapture(); }
+            else { cG.f_MAIN.CKStopMedia(); cG.f_MAIN.CKStopCapture(); }
             if (oCamera == null || cmbDevice.SelectedIndex < 0 || cmbFormat.SelectedIndex < 0) return;
 
             try
             {
-                await oCamera.StartAsync(cmbDevice.Text, cmbFormat.Text, cmbMode.Text, cG.f_MAIN.AdGetPanel());
+                await oCamera.StartAsync(cmbDevice.Text, cmbFormat.Text, cmbMode.Text, sScreen == "Ad" ? cG.f_MAIN.AdGetPanel() : cG.f_MAIN.CKGetPanel());
             }
             catch (Exception ex)
             {
@@ -131,15 +137,15 @@ namespace waterBoard7.forms
                 return;
             }
 
-            cG.f_MAIN.AdTimerPulseStart("Camera");
-            cRun.UpdateXML("start.xml", "SETTINGS", "Ad", "Start", "Camera");
+            if (sScreen == "Ad") cG.f_MAIN.AdTimerPulseStart("Camera"); else cG.f_MAIN.CKTimerPulseStart("Camera");
+            cRun.UpdateXML("start.xml", "SETTINGS", sScreen, "Start", "Camera");
             SetButton(true);
             timerFps.Enabled = true;
         }
 
         /// <summary>
-        /// Stops the camera and returns once it has stopped. Safe when idle: AdKill calls it
-        /// whenever the board changes.
+        /// Stops the camera and returns once it has stopped. Safe when idle: AdKill / CKKill call
+        /// it whenever the board changes.
         /// </summary>
         public void Stop()
         {
@@ -173,7 +179,7 @@ namespace waterBoard7.forms
             if (IsRunning)
             {
                 Stop();
-                cG.f_MAIN.AdTimerPulseStop();
+                if (sScreen == "Ad") cG.f_MAIN.AdTimerPulseStop(); else cG.f_MAIN.CKTimerPulseStop();
             }
             else
             {

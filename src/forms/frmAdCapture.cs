@@ -7,8 +7,9 @@ using System.Xml.Linq;
 namespace waterBoard7.forms
 {
     /// <summary>
-    /// Screen capture source of the Ad screen: a screen area (picked with frmOverlay) is copied
-    /// onto the Ad board's media panel in the chosen display mode at the chosen interval.
+    /// Screen capture source of the Ad screen (frm_CKCapture: of the chroma key screen): a screen
+    /// area (picked with frmOverlay) is copied onto that board's media panel in the chosen display
+    /// mode at the chosen interval.
     /// </summary>
     public partial class frmAdCapture : Form
     {
@@ -23,15 +24,20 @@ namespace waterBoard7.forms
         private Rectangle rArea = Screen.PrimaryScreen.Bounds;
         private string sStartText = "Start";
         private string sStopText = "Stop";
+        /// <summary>"Ad" or "CK": the screen whose board this source feeds, and its start.xml section.</summary>
+        private readonly string sScreen;
 
-        public frmAdCapture()
+        public frmAdCapture() : this("Ad") { }
+
+        protected frmAdCapture(string sScreen)
         {
+            this.sScreen = sScreen;
             InitializeComponent();
             LoadLanguage();
 
             string[] sMode = { "Center", "CoverCenter", "Original", "SizeToFit", "SizeToFitCenter", "Stretch", "ZoomCenter" };
             cmbMode.Items.AddRange(sMode);
-            cmbMode.Text = cRun.ReadXML("start.xml", "SETTINGS", "Ad", "DisplayMode") ?? "Stretch";
+            cmbMode.Text = cRun.ReadXML("start.xml", "SETTINGS", sScreen, "DisplayMode") ?? "Stretch";
             if (cmbMode.SelectedIndex < 0) cmbMode.Text = "Stretch";
 
             // Milliseconds between two frames: 16 ≈ 60 fps, 33 ≈ 30 fps, 40 = 25 fps.
@@ -84,19 +90,19 @@ namespace waterBoard7.forms
         internal bool IsRunning => oCapture != null && oCapture.IsRunning;
 
         /// <summary>
-        /// Starts capturing with the current settings. The Ad screen shows one source at a time,
-        /// so media and camera are stopped first.
+        /// Starts capturing with the current settings. The screen shows one source at a time, so
+        /// media and camera are stopped first.
         /// </summary>
         internal void StartCapture()
         {
             Stop();
-            cG.f_MAIN.AdStopMedia();
-            cG.f_MAIN.AdStopCamera();
+            if (sScreen == "Ad") { cG.f_MAIN.AdStopMedia(); cG.f_MAIN.AdStopCamera(); }
+            else { cG.f_MAIN.CKStopMedia(); cG.f_MAIN.CKStopCamera(); }
 
             int iInterval = (int)cRun.Val(cmbInterval.Text);
             try
             {
-                oCapture = new cCapture(rArea, cG.f_MAIN.AdGetPanel(), cmbMode.Text, iInterval);
+                oCapture = new cCapture(rArea, sScreen == "Ad" ? cG.f_MAIN.AdGetPanel() : cG.f_MAIN.CKGetPanel(), cmbMode.Text, iInterval);
             }
             catch (Exception ex)
             {
@@ -104,14 +110,14 @@ namespace waterBoard7.forms
                 return;
             }
 
-            cG.f_MAIN.AdTimerPulseStart("Capture");
-            cRun.UpdateXML("start.xml", "SETTINGS", "Ad", "Start", "Capture");
+            if (sScreen == "Ad") cG.f_MAIN.AdTimerPulseStart("Capture"); else cG.f_MAIN.CKTimerPulseStart("Capture");
+            cRun.UpdateXML("start.xml", "SETTINGS", sScreen, "Start", "Capture");
             SetButton(true);
             timerFps.Enabled = true;
         }
 
         /// <summary>
-        /// Stops the capture. Safe when idle: AdKill calls it whenever the board changes.
+        /// Stops the capture. Safe when idle: AdKill / CKKill call it whenever the board changes.
         /// </summary>
         public void Stop()
         {
@@ -138,7 +144,7 @@ namespace waterBoard7.forms
             if (IsRunning)
             {
                 Stop();
-                cG.f_MAIN.AdTimerPulseStop();
+                if (sScreen == "Ad") cG.f_MAIN.AdTimerPulseStop(); else cG.f_MAIN.CKTimerPulseStop();
             }
             else
             {
