@@ -202,7 +202,11 @@ namespace waterBoard7
                         case "start_playlist":
                             return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::start_playlist</html>";
                         case "start_playlist_ad_screen":
-                            return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::start_playlist</html>";
+                            return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::start_playlist_ad_screen</html>";
+                        case "line_text_1":
+                            return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::line_text_1</html>";
+                        case "line_text_2":
+                            return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::line_text_2</html>";
                         case "click":
                             return $"{sHTTPHeader}<html>!{WebUtility.HtmlEncode(value)}::click</html>";
                         default:
@@ -238,9 +242,9 @@ namespace waterBoard7
         {
             string sPIN = $"<input type='text' id='PIN' name='PIN' style='display:none;' value='{cG.sPIN}' autocomplete='off'>";
             string sMATCH = $"<a href='#' class='tab' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=match&web=yes$';\">MATCH</a>";
-            string sST_VIEW = cG.sDisplayType != "St" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=St&web=yes$';\">St</a>" : (cG.sDisplayType != "St" ? $"<a href='#' class='tab active'>St</a>" : $"<a href='#' class='tab off'>St</a>");
-            string sSP_VIEW = cG.sDisplayType != "Sp" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=Sp&web=yes$';\">Sp</a>" : (cG.sDisplayType != "Sp" ? $"<a href='#' class='tab active'>Sp</a>" : $"<a href='#' class='tab off'>Sp</a>");
-            string sAD_VIEW = cG.sDisplayType != "Ad" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=Ad&web=yes$';\">Ad</a>" : (cG.sDisplayType != "Ad" ? $"<a href='#' class='tab active'>Ad</a>" : $"<a href='#' class='tab off'>Ad</a>");
+            string sST_VIEW = cG.sDisplayType != "St" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=St&web=yes$';\">St</a>" : (cG.sDisplayType == "St" ? $"<a href='#' class='tab active'>St</a>" : $"<a href='#' class='tab off'>St</a>");
+            string sSP_VIEW = cG.sDisplayType != "Sp" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=Sp&web=yes$';\">Sp</a>" : (cG.sDisplayType == "Sp" ? $"<a href='#' class='tab active'>Sp</a>" : $"<a href='#' class='tab off'>Sp</a>");
+            string sAD_VIEW = cG.sDisplayType != "Ad" ? $"<a href='#' class='tab on' onClick=\"javascript:location.href='api.html?pin={cG.sPIN}&cmd=click&value=Ad&web=yes$';\">Ad</a>" : (cG.sDisplayType == "Ad" ? $"<a href='#' class='tab active'>Ad</a>" : $"<a href='#' class='tab off'>Ad</a>");
 
             string sHOME = "<a id='get_1' href='#container' class='dw tab black' onClick=\"javascript:setLaunch('get_1');\">" + WebUtility.HtmlEncode(runVal[0]["Home"].ToString().Replace("\r\n", "_")) + "</a>";
             string sGUEST = "<a id='get_2' href='#container' class='dw tab black' onClick=\"javascript:setLaunch('get_2');\">" + WebUtility.HtmlEncode(runVal[0]["Guest"].ToString().Replace("\r\n", "_")) + "</a>";

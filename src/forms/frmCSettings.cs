@@ -925,13 +925,14 @@ namespace waterBoard7.forms
 
 
         /// <summary>
-        /// Stores the requested tab before the click handler reads it. The handler ignores its
-        /// sender and args, so nulls are fine.
+        /// Stores the requested tab before the click handler reads it, then restores the default
+        /// for the Language button. The handler ignores its sender and args, so nulls are fine.
         /// </summary>
         public void OpenLanguage(string sType)
         {
             sLanguageTab = sType;
             this.btnTab08_Click(null, null);
+            sLanguageTab = "Language";
         }
 
         /// <summary>

@@ -185,6 +185,7 @@ namespace waterBoard7.forms
             this.cmbPlayers.Size = new System.Drawing.Size(256, 25);
             this.cmbPlayers.TabIndex = 83;
             this.cmbPlayers.SelectedIndexChanged += new System.EventHandler(this.cmbPlayers_SelectedIndexChanged);
+            this.cmbPlayers.TextChanged += new System.EventHandler(this.cmbPlayers_TextChanged);
             // 
             // lblC02
             // 

@@ -32,6 +32,7 @@ namespace waterBoard7.forms
         {
             InitializeComponent();
             cRun.PaintDataGrid(dgv);
+            dgv.AllowDrop = true;
 
             LoadLanguage();
         }

@@ -247,7 +247,7 @@ namespace waterBoard7.forms
             if (cmbLangs.SelectedIndex < 0) return;
 
             string sTag = cmbLangs.SelectedItem.ToString();
-            LoadLang(sTag);
+            btnTab00_Click(null, null);
             Console.WriteLine("Seçilen Dil Kodu: " + sTag);
         }
 

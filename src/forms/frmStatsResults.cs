@@ -802,7 +802,7 @@ namespace waterBoard7.forms
                                     // from colHomePath and colGuestPath, which are saved like any
                                     // other column.
                                     object cellValue = row.Cells[column.Name].Value;
-                                    string escapedValue = cellValue != null ? System.Security.SecurityElement.Escape(cellValue.ToString()) : string.Empty;
+                                    string escapedValue = cellValue != null ? cellValue.ToString() : string.Empty;
 
                                     // Satır sonlarını kontrol et ve gerekirse dönüştür
                                     if (escapedValue.Contains(Environment.NewLine))

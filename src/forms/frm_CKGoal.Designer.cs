@@ -98,7 +98,7 @@ namespace waterBoard7.forms
             this.cmbPlayers.Size = new System.Drawing.Size(348, 25);
             this.cmbPlayers.TabIndex = 83;
             this.cmbPlayers.SelectedIndexChanged += new System.EventHandler(this.cmbPlayers_SelectedIndexChanged);
-            this.cmbPlayers.Click += new System.EventHandler(this.cmbPlayers_TextChanged);
+            this.cmbPlayers.TextChanged += new System.EventHandler(this.cmbPlayers_TextChanged);
             // 
             // btnAdd2Events
             // 

@@ -1,0 +1,185 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using waterBoard7.forms;
+using Xunit;
+
+namespace waterBoard7.Tests
+{
+    /// <summary>
+    /// Jobs whose joins were mended (issue 9): the remote replies and panel, the sponsor slot of
+    /// the Banner and Announce screens, the VAR screen, the goal screens' player box, the players
+    /// grid, the language screen and the results file.
+    /// </summary>
+    [Collection("cwd")]
+    public class JoinsTests
+    {
+        private static mdiMain Main()
+        {
+            if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
+            if (cG.f_MAIN == null) cG.f_MAIN = new mdiMain();
+            return cG.f_MAIN;
+        }
+
+        private static object Call(object o, string sMethod, params object[] args) =>
+            o.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+
+        private static T Field<T>(object o, string sName) =>
+            (T)o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        private static T Find<T>(Control c, string sName) where T : Control => (T)c.Controls.Find(sName, true)[0];
+
+        [Fact]
+        public void Remote_RepliesToEveryCommandItRuns_AndThePanelMarksTheActiveView()
+        {
+            using (new TempWorkDir())
+            {
+                mdiMain main = Main();
+                string sPin = cG.sPIN, sType = cG.sDisplayType;
+                cG.sPIN = "4321";
+                try
+                {
+                    string sReply = (string)Call(cG.UserAPI, "ParseApiRequest", "GET /api.html?pin=4321&cmd=line_text_1&value=Round_2$ HTTP/1.1");
+                    Assert.Contains("!Round_2::line_text_1", sReply);
+                    Assert.Equal("Round\n2", main.RunningValues()[0]["Extra01"].ToString().Replace("\r\n", "\n"));
+
+                    cG.sDisplayType = "Sp";
+                    string sPanel = cG.UserAPI.ReHTML("@ST_VIEW @SP_VIEW");
+                    Assert.Contains("class='tab active'>Sp</a>", sPanel);
+                    Assert.Contains("value=St&web=yes$", sPanel);
+                }
+                finally
+                {
+                    cG.sPIN = sPin;
+                    cG.sDisplayType = sType;
+                }
+            }
+        }
+
+        [Fact]
+        public void BannerAndAnnounce_EmptySponsorSlotShowsTheBlankLogo()
+        {
+            using (new TempWorkDir())
+            {
+                Main();
+                // The shipped sponsors.xml holds two sponsors: the fifth slot is empty.
+                var fBanner = new frmInfoBanner();
+                fBanner.ShowForm();
+                Call(fBanner, "Sponsor_Select", Find<PictureBox>(fBanner, "picSp05"), EventArgs.Empty);
+                Call(fBanner, "btnShow_Click", null, EventArgs.Empty);
+                Assert.Contains("Blank.png", File.ReadAllText("common/vizrt/current/Banner.html"));
+
+                var fAnnounce = new frmInfoAnnounce();
+                fAnnounce.ShowForm();
+                Call(fAnnounce, "Sponsor_Select", Find<PictureBox>(fAnnounce, "picSp05"), EventArgs.Empty);
+                Call(fAnnounce, "btnShow_Click", null, EventArgs.Empty);
+                Assert.Contains("Blank.png", File.ReadAllText("common/vizrt/current/Announce.html"));
+                fBanner.Dispose();
+                fAnnounce.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Var_LoadsWithoutSavedTexts()
+        {
+            using (new TempWorkDir())
+            {
+                Main();
+                XDocument x = XDocument.Load("config.xml");
+                x.Root.Element("VAR").Elements().Where(e => e.Name.LocalName.StartsWith("Text")).Remove();
+                x.Save("config.xml");
+                var f = new frmInfoVar();
+                f.ShowForm("St");
+                Assert.Equal(string.Empty, Find<DataGridView>(f, "dgv").Rows[0].Cells["colText"].Value);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GoalScreens_TypingANameDropsThePickedPlayerImage()
+        {
+            using (new TempWorkDir())
+            {
+                Main();
+                foreach (Form f in new Form[] { new frmInfoGoal(), new frm_CKGoal() })
+                {
+                    f.GetType().GetField("sPlayerPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, "common/images/Blank.png");
+                    Find<ComboBox>(f, "cmbPlayers").Text = "Someone else";
+                    Assert.Equal(string.Empty, Field<string>(f, "sPlayerPath"));
+                    f.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Players_GridTakesTheDraggedRow()
+        {
+            using (new TempWorkDir())
+            {
+                Main();
+                var f = new frmInfoPlayers();
+                Assert.True(Find<DataGridView>(f, "dgv").AllowDrop);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Language_OpenedOnTitles_ButtonAndLanguageChoiceReturnToLanguageKeys()
+        {
+            using (new TempWorkDir())
+            {
+                mdiMain main = Main();
+                main.OpenLanguage("Title");
+                var fSettings = Field<frmCSettings>(main, "f_CSettings");
+                var fLang = Field<frmSettingsLang>(fSettings, "f_Lang");
+                // Mono raises CellValueChanged for an unchanged value, so the dirty mark would recurse:
+                // the test marks the row itself.
+                Find<DataGridView>(fLang, "dgv").CellValueChanged -= (DataGridViewCellEventHandler)Delegate.CreateDelegate(typeof(DataGridViewCellEventHandler), fLang, "dgv_CellValueChanged");
+                Assert.Equal(1, Field<int>(fLang, "iTab"));
+
+                // The language choice on the Titles tab shows and saves language keys.
+                var cmb = Find<ComboBox>(fLang, "cmbLangs");
+                cmb.SelectedIndex = -1;
+                cmb.SelectedIndex = 0;
+                DataGridViewRow row = Find<DataGridView>(fLang, "dgv").Rows[0];
+                string sKey = row.Cells["colHandle"].Value.ToString();
+                row.Cells["colText"].Value = "Edited";
+                row.Cells["colEdit"].Value = "1";
+                string sTitles = File.ReadAllText("common/xml/title.xml");
+                Call(fLang, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(sTitles, File.ReadAllText("common/xml/title.xml"));
+                Assert.Equal("Edited", XDocument.Load("common/xml/lang.xml").Root.Element(sKey).Element(cmb.SelectedItem.ToString()).Value);
+
+                // The Language button opens the language keys after a Titles request.
+                main.OpenLanguage("Title");
+                Call(fSettings, "btnTab08_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Field<int>(fLang, "iTab"));
+            }
+        }
+
+        [Fact]
+        public void Results_NamesSurviveRepeatedSaves()
+        {
+            using (new TempWorkDir())
+            {
+                Main();
+                // Mono's grid holds no new row for the column checkboxes to load into.
+                File.Delete("common/data/dataStandingsColumns.xml");
+                var f = new frmStatsResults();
+                f.ShowForm("Results", "frmStats");
+                DataGridView dgv = Find<DataGridView>(f, "dgv");
+                dgv.Rows.Clear();
+                int i = dgv.Rows.Add();
+                dgv.Rows[i].Cells["colHome"].Value = "Dinamo & Co";
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal("Dinamo & Co", XDocument.Load("common/data/dataResults.xml").Descendants("colHome").First().Value);
+                Assert.Equal("Dinamo & Co", dgv.Rows[0].Cells["colHome"].Value);
+                f.Dispose();
+            }
+        }
+    }
+}
