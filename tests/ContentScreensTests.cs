@@ -18,12 +18,7 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class ContentScreensTests
     {
-        private static mdiMain Main()
-        {
-            if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
-            if (cG.f_MAIN == null) cG.f_MAIN = new mdiMain();
-            return cG.f_MAIN;
-        }
+        private static mdiMain Main() => Ui.Main();
 
         private static T MainField<T>(string sName) =>
             (T)typeof(mdiMain).GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main());

@@ -17,12 +17,7 @@ namespace waterBoard7.Tests
     [Collection("cwd")]
     public class JoinsTests
     {
-        private static mdiMain Main()
-        {
-            if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
-            if (cG.f_MAIN == null) cG.f_MAIN = new mdiMain();
-            return cG.f_MAIN;
-        }
+        private static mdiMain Main() => Ui.Main();
 
         private static object Call(object o, string sMethod, params object[] args) =>
             o.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);

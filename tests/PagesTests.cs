@@ -23,24 +23,12 @@ namespace waterBoard7.Tests
         const string CUR = "common/vizrt/current/";
         static readonly string IMG = Path.Combine(TempWorkDir.OutputDir, "common/images/Blank.png");
 
-        static mdiMain Main()
-        {
-            if (cG.f_MAIN == null)
-            {
-                if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
-                cG.f_MAIN = new mdiMain();
-            }
-            return cG.f_MAIN;
-        }
+        private static mdiMain Main() => Ui.Main();
 
         static string Page(string sName) => File.ReadAllText(CUR + sName + ".html");
 
         // Lets the board timers (ExecuteJS_CK waits 500 ms) and Invoke calls run.
-        static void Pump(Func<bool> done, int iMs)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(iMs);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
-        }
+        static void Pump(Func<bool> done, int iMs) => Ui.PumpUntil(done, iMs / 1000.0);
 
         // Info graphics take their values by position; 10..14 are the image slots (HTLEFT..).
         static string[] Params(params string[] values)

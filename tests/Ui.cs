@@ -46,6 +46,14 @@ namespace waterBoard7.Tests
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
+        /// <summary>The main window, built on the calling test's thread when the test has none yet.</summary>
+        internal static mdiMain Main()
+        {
+            if (cG.f_Intro == null) cG.f_Intro = new frmIntro();
+            if (cG.f_MAIN == null) cG.f_MAIN = new mdiMain();
+            return cG.f_MAIN;
+        }
+
         /// <summary>A private field of the object, as the program's own code reaches it.</summary>
         internal static T Field<T>(object o, string sName) where T : class
         {
