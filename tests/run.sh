@@ -9,4 +9,13 @@ cd tests/bin/Release/net48
 # The runner runs from the program's output folder without app domains, so the program finds its
 # files beside it (AppDomain.BaseDirectory) as it does when started.
 cp "$packages/xunit.runner.console/2.9.3/tools/net48/"xunit.{console.exe,console.exe.config,runner.reporters.net452.dll,runner.utility.net452.dll} .
-MONO_IOMAP=all timeout 1200 xvfb-run -a mono xunit.console.exe waterBoard7.Tests.dll -parallel none -noappdomain
+set +e
+MONO_IOMAP=all timeout 1200 xvfb-run -a mono xunit.console.exe waterBoard7.Tests.dll -parallel none -noappdomain | tee runner.log
+rc=${PIPESTATUS[0]}
+set -e
+# The runner's summary as one plain closing line: "xunit: N passed, N failed, N skipped".
+sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/p' runner.log | tail -1 |
+    while read -r total errors failed skipped; do
+        echo "xunit: $((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+    done
+exit "$rc"
