@@ -54,7 +54,8 @@ namespace waterBoard7.forms
             btnStart.Text = sStartText;
         }
 
-        private static void DarkCombo(ComboBox cmb)
+        /// <summary>The dark list of a combo box; the capture form uses it too.</summary>
+        internal static void DarkCombo(ComboBox cmb)
         {
             // Owner drawing lets the dark colours apply to the list, as in frmAdMedia.
             cmb.DrawMode = DrawMode.OwnerDrawFixed;

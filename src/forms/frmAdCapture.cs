@@ -44,8 +44,8 @@ namespace waterBoard7.forms
             cmbInterval.Items.AddRange(new object[] { "16", "33", "40", "50", "100", "200" });
             cmbInterval.Text = "33";
 
-            DarkCombo(cmbMode);
-            DarkCombo(cmbInterval);
+            frmAdCamera.DarkCombo(cmbMode);
+            frmAdCamera.DarkCombo(cmbInterval);
             ShowArea();
 
             cmbMode.SelectedIndexChanged += Settings_Changed;
@@ -62,22 +62,6 @@ namespace waterBoard7.forms
                 lblTitle.Text = xLang.Element("LANG")?.Element("ScreenCapture")?.Element(cG.sLang)?.Value ?? "Screen Capture";
             }
             btnStart.Text = sStartText;
-        }
-
-        private static void DarkCombo(ComboBox cmb)
-        {
-            // Owner drawing lets the dark colours apply to the list, as in frmAdMedia.
-            cmb.DrawMode = DrawMode.OwnerDrawFixed;
-            cmb.DrawItem += (s, e) =>
-            {
-                e.DrawBackground();
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(37, 37, 37)), e.Bounds);
-                if (e.Index >= 0)
-                {
-                    e.Graphics.DrawString(cmb.Items[e.Index].ToString(), e.Font, Brushes.White, e.Bounds);
-                }
-                e.DrawFocusRectangle();
-            };
         }
 
         public void ShowForm()
