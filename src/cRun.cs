@@ -423,7 +423,7 @@ namespace waterBoard7
             }
         }
 
-        private static void CopyFolder(string sSource, string sTarget)
+        private static void CopyFolder(string sSource, string sTarget, bool bSubfolders = true)
         {
             Directory.CreateDirectory(sTarget);
             foreach (string sFile in Directory.GetFiles(sSource))
@@ -437,7 +437,7 @@ namespace waterBoard7
                     Console.WriteLine("CopyCurrent: " + ex.Message);
                 }
             }
-            foreach (string sDir in Directory.GetDirectories(sSource))
+            foreach (string sDir in bSubfolders ? Directory.GetDirectories(sSource) : new string[0])
             {
                 CopyFolder(sDir, Path.Combine(sTarget, Path.GetFileName(sDir)));
             }
@@ -450,6 +450,35 @@ namespace waterBoard7
         public static void SaveCurrentDesign()
         {
             CopyCurrent("common/vizrt/current", "common/vizrt/storage/@BOARD".Replace("@BOARD", cG.sDisplayType ?? "St"), false);
+        }
+
+        /// <summary>
+        /// Brings a display type's pages into current: the set saved in storage/&lt;type&gt; where
+        /// there is one (its files and the subfolders current has; storage/CK's design folders
+        /// stay), else the type's design as frmPreviewDesign applies it (CK: its storage/CK/&lt;guid&gt;
+        /// folder; the others: storage/&lt;guid&gt;.xml as Game.xml).
+        /// </summary>
+        public static void LoadCurrentDesign(string sType, string sGuid)
+        {
+            try
+            {
+                string sCurrent = NormalizePath("common/vizrt/current");
+                string sStorage = NormalizePath("common/vizrt/storage/" + sType);
+                if (File.Exists(Path.Combine(sStorage, "Game.xml")))
+                {
+                    CopyFolder(sStorage, sCurrent, false);
+                    foreach (string sDir in Directory.GetDirectories(sCurrent))
+                        CopyCurrent(sDir, Path.Combine(sStorage, Path.GetFileName(sDir)), true);
+                }
+                else if (sType == "CK")
+                    CopyCurrent(sCurrent, sStorage + "/" + sGuid, true);
+                else if (File.Exists(NormalizePath("common/vizrt/storage/" + sGuid + ".xml")))
+                    File.Copy(NormalizePath("common/vizrt/storage/" + sGuid + ".xml"), Path.Combine(sCurrent, "Game.xml"), true);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("LoadCurrentDesign: " + ex.Message);
+            }
         }
 
         public static string EnsureDriveLetterEndsWithSlash(string driveLetter)
@@ -562,7 +591,6 @@ namespace waterBoard7
             dgv.BorderStyle = BorderStyle.None;
             dgv.BackgroundColor = Color.FromArgb(37, 37, 37);
             dgv.GridColor = Color.FromArgb(91, 92, 93);
-            dgv.AllowUserToAddRows = false;
             dgv.AllowUserToResizeRows = false;
             dgv.RowHeadersVisible = false;
             dgv.MultiSelect = false;

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace waterBoard7
@@ -19,10 +20,10 @@ namespace waterBoard7
         /// There is no message loop yet when Program.Main shows the form, so it paints itself
         /// as soon as it becomes visible.
         /// </summary>
-        protected override void OnVisibleChanged(EventArgs e)
+        protected override void SetVisibleCore(bool value)
         {
-            base.OnVisibleChanged(e);
-            if (Visible) Refresh();
+            base.SetVisibleCore(value);
+            if (value) PaintNow();
         }
 
         /// <summary>
@@ -31,7 +32,30 @@ namespace waterBoard7
         public void UpdateStatus(string sStatus)
         {
             lblStatus.Text = sStatus ?? string.Empty;
+            PaintNow();
+        }
+
+        private bool bPainted = false;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            bPainted = true;
+        }
+
+        /// <summary>
+        /// The window paints once it is mapped: until its first paint (half a second at most) its
+        /// messages are handled here, then its labels' paints.
+        /// </summary>
+        private void PaintNow()
+        {
             Refresh();
+            for (int i = 0; i < 50 && !bPainted; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Application.DoEvents();
         }
 
         private void frmIntro_Resize(object sender, EventArgs e)

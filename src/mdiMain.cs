@@ -632,8 +632,16 @@ namespace waterBoard7
                 // Capture is released from the title control, and a left-button-down on the
                 // caption is faked. Windows then drags the borderless window as if its real title
                 // bar had been grabbed.
-                ReleaseCapture();
-                SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 1);
+                // Without user32 (Mono on Linux) the window stays where it is.
+                try
+                {
+                    ReleaseCapture();
+                    SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 1);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("TitleMove: " + ex.Message);
+                }
             }
         }
         private void TitleMouseUp(object sender, MouseEventArgs e)

@@ -41,6 +41,13 @@ namespace waterBoard7.forms
         {
             InitializeComponent();
             WirePenaltyGrids();
+            // The exclusion grids get the shared style; number, time and cancel share the width.
+            foreach (DataGridView dgv in new[] { dgvPH, dgvPG })
+            {
+                cRun.PaintDataGrid(dgv);
+                dgv.AllowUserToAddRows = false;
+                dgv.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            }
 
             btnHomePenalty_00.Click += btnHomePenalty_Click;
             btnHomePenalty_01.Click += btnHomePenalty_Click;
@@ -396,12 +403,16 @@ namespace waterBoard7.forms
             if (btn == null) return;
             string sType = btn.Text;
 
+            // The old type's pages are kept in its storage set before the new type's come into current.
+            cRun.SaveCurrentDesign();
             cG.sDisplayType = sType;
             foreach (Button b in new[] { btnType01, btnType02, btnType03, btnType04 })
                 b.ForeColor = b == btn ? Color.LawnGreen : Color.DimGray;
 
             cRun.UpdateXML("start.xml", "SETTINGS", "BOARD", "DisplayMode", sType);
-            cG.Guid_Current = cRun.ReadXML("start.xml", "SETTINGS", "CURRENT", sType) ?? cG.Guid_Current;
+            // Sp designs are listed and applied as St (frmPreviewDesign).
+            cG.Guid_Current = cRun.ReadXML("start.xml", "SETTINGS", "CURRENT", sType == "Sp" ? "St" : sType) ?? cG.Guid_Current;
+            cRun.LoadCurrentDesign(sType, cG.Guid_Current);
             cG.f_MAIN.Show04(sType, sType != "St");
             cG.f_MAIN.ResizeBoards();
             cRun.RedrawBoard();

@@ -44,6 +44,7 @@ namespace waterBoard7.forms
         {
             this.InitializeComponent();
             cRun.PaintDataGrid(this.dgvProp);
+            this.dgvProp.AllowUserToAddRows = false;
             this.dgvProp.ColumnHeadersVisible = true;
             this.dgvProp.RowCount = 11;
             // Moves the USB panel up over the computer-ID block so that, when ShowForm makes it

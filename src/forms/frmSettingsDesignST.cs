@@ -445,6 +445,8 @@ namespace waterBoard7.forms
             InitializeComponent();
 
             cRun.PaintDataGrid(dgvType);
+            // RowCount is the number of types: no row for the user to add.
+            dgvType.AllowUserToAddRows = false;
             cRun.PaintDataGrid(dgvDOM);
             cRun.PaintDataGrid(dgvCSS);
 

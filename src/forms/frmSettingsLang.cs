@@ -124,7 +124,8 @@ namespace waterBoard7.forms
 
         private void dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgv.Columns.Contains("colEdit")) // Hedef sütun adıyla kontrol
+            // The mark itself (colEdit) changes a value too; it is not an edit.
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgv.Columns.Contains("colEdit") && dgv.Columns[e.ColumnIndex].Name != "colEdit") // Hedef sütun adıyla kontrol
             {
                 // Marks the row as dirty; btnSave_Click writes only rows whose hidden colEdit
                 // reads "1".
