@@ -44,11 +44,6 @@ namespace waterBoard7
             }
         }
 
-        public void Unregister(Keys key)
-        {
-            actions.Remove(key);
-        }
-
         public void ReleaseAll()
         {
             actions.Clear();

@@ -9,9 +9,6 @@ namespace waterBoard7
         /// <summary>True from construction until Stop.</summary>
         bool IsRunning { get; }
 
-        /// <summary>Measured frames per second.</summary>
-        double CurrentFps { get; }
-
         /// <summary>The frame rate as shown to the user.</summary>
         double GetCurrentFps();
 

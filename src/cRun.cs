@@ -149,7 +149,6 @@ namespace waterBoard7
                         new XElement("EndPenaltyOnGoal", "1"),
                         new XElement("StopTimerOnGoal", "1"),
                         new XElement("Mode", "0"),
-                        new XElement("UseTimeout", "true"),
                         new XElement("IconSize", "64"),
                         new XElement("Top", "0"),
                         new XElement("Left", "0"),

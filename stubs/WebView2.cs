@@ -53,7 +53,7 @@ namespace Microsoft.Web.WebView2.WinForms
         {
             if (core == null)
             {
-                core = new CoreWebView2(this, environment ?? new CoreWebView2Environment(null, null, null));
+                core = new CoreWebView2(this);
             }
             return Task.CompletedTask;
         }
@@ -109,7 +109,6 @@ namespace Microsoft.Web.WebView2.Core
 {
     public enum CoreWebView2HostResourceAccessKind
     {
-        Deny,
         Allow,
     }
 
@@ -141,24 +140,18 @@ namespace Microsoft.Web.WebView2.Core
     {
         public CoreWebView2EnvironmentOptions(string additionalBrowserArguments = null, string language = null, string targetCompatibleBrowserVersion = null, bool allowSingleSignOnUsingOSPrimaryAccount = false)
         {
-            AdditionalBrowserArguments = additionalBrowserArguments;
         }
-
-        public string AdditionalBrowserArguments { get; }
     }
 
     public class CoreWebView2Environment
     {
-        internal CoreWebView2Environment(string browserExecutableFolder, string userDataFolder, CoreWebView2EnvironmentOptions options)
+        internal CoreWebView2Environment()
         {
-            Options = options;
         }
-
-        internal CoreWebView2EnvironmentOptions Options { get; }
 
         public static Task<CoreWebView2Environment> CreateAsync(string browserExecutableFolder = null, string userDataFolder = null, CoreWebView2EnvironmentOptions options = null)
         {
-            return Task.FromResult(new CoreWebView2Environment(browserExecutableFolder, userDataFolder, options));
+            return Task.FromResult(new CoreWebView2Environment());
         }
     }
 
@@ -167,13 +160,10 @@ namespace Microsoft.Web.WebView2.Core
         private readonly WinForms.WebView2 owner;
         private readonly Dictionary<string, string> hostFolders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-        internal CoreWebView2(WinForms.WebView2 owner, CoreWebView2Environment environment)
+        internal CoreWebView2(WinForms.WebView2 owner)
         {
             this.owner = owner;
-            Environment = environment;
         }
-
-        internal CoreWebView2Environment Environment { get; }
 
         /// <summary>The last address given to Navigate.</summary>
         public string Source { get; private set; } = "about:blank";
@@ -242,8 +232,7 @@ namespace Microsoft.Web.WebView2.Core
 
         public void SetVirtualHostNameToFolderMapping(string hostName, string folderPath, CoreWebView2HostResourceAccessKind accessKind)
         {
-            if (accessKind == CoreWebView2HostResourceAccessKind.Deny) hostFolders.Remove(hostName);
-            else hostFolders[hostName] = folderPath;
+            hostFolders[hostName] = folderPath;
         }
 
         /// <summary>Navigate completes at once here, so there is nothing in progress to stop.</summary>
