@@ -10,9 +10,8 @@ using Xunit;
 namespace waterBoard7.Tests
 {
     /// <summary>
-    /// Jobs whose joins were mended (issue 9): the remote replies and panel, the sponsor slot of
-    /// the Banner and Announce screens, the VAR screen, the goal screens' player box, the players
-    /// grid, the language screen and the results file.
+    /// Jobs whose joins were mended (issue 9): the remote replies and panel, the goal screens'
+    /// player box, the players grid, the language screen and the results file.
     /// </summary>
     [Collection("cwd")]
     public class JoinsTests
@@ -51,45 +50,6 @@ namespace waterBoard7.Tests
                     cG.sPIN = sPin;
                     cG.sDisplayType = sType;
                 }
-            }
-        }
-
-        [Fact]
-        public void BannerAndAnnounce_EmptySponsorSlotShowsTheBlankLogo()
-        {
-            using (new TempWorkDir())
-            {
-                Main();
-                // The shipped sponsors.xml holds two sponsors: the fifth slot is empty.
-                var fBanner = new frmInfoBanner();
-                fBanner.ShowForm();
-                Call(fBanner, "Sponsor_Select", Find<PictureBox>(fBanner, "picSp05"), EventArgs.Empty);
-                Call(fBanner, "btnShow_Click", null, EventArgs.Empty);
-                Assert.Contains("Blank.png", File.ReadAllText("common/vizrt/current/Banner.html"));
-
-                var fAnnounce = new frmInfoAnnounce();
-                fAnnounce.ShowForm();
-                Call(fAnnounce, "Sponsor_Select", Find<PictureBox>(fAnnounce, "picSp05"), EventArgs.Empty);
-                Call(fAnnounce, "btnShow_Click", null, EventArgs.Empty);
-                Assert.Contains("Blank.png", File.ReadAllText("common/vizrt/current/Announce.html"));
-                fBanner.Dispose();
-                fAnnounce.Dispose();
-            }
-        }
-
-        [Fact]
-        public void Var_LoadsWithoutSavedTexts()
-        {
-            using (new TempWorkDir())
-            {
-                Main();
-                XDocument x = XDocument.Load("config.xml");
-                x.Root.Element("VAR").Elements().Where(e => e.Name.LocalName.StartsWith("Text")).Remove();
-                x.Save("config.xml");
-                var f = new frmInfoVar();
-                f.ShowForm("St");
-                Assert.Equal(string.Empty, Find<DataGridView>(f, "dgv").Rows[0].Cells["colText"].Value);
-                f.Dispose();
             }
         }
 

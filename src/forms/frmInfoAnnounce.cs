@@ -255,7 +255,7 @@ namespace waterBoard7.forms
         private void Sponsor_Select(object sender, EventArgs e)
         {
             PictureBox pic = (PictureBox)sender;
-            sSpLogoPath = pic.Tag?.ToString() ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
+            sSpLogoPath = pic.Tag?.ToString();
             cRun.UpdateXML("start.xml", "SETTINGS", "BOARD", "LogoSponsor", sSpLogoPath);
             // The strip is redrawn after sSpLogoPath changes so the new choice is the one at full
             // opacity.

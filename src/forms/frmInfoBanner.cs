@@ -138,8 +138,8 @@ namespace waterBoard7.forms
         private void Sponsor_Select(object sender, EventArgs e)
         {
             PictureBox pb = (PictureBox)sender;
-            // A box without a Tag (an empty slot) selects the blank logo.
-            sSpLogoPath = pb.Tag?.ToString() ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png"); // Safely retrieve the file path from the Tag
+            // A box without a Tag yields a null path.
+            sSpLogoPath = pb.Tag?.ToString(); // Safely retrieve the file path from the Tag
 
             cRun.UpdateXML("start.xml", "SETTINGS", "BOARD", "LogoSponsor", sSpLogoPath);
             LoadSponsorImagesFromXML();

@@ -185,9 +185,9 @@ namespace waterBoard7.forms
 
             // Text keys are applied even when empty, so an empty saved text clears the R-key
             // value.
-            dgv.Rows[0].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text01")?.Replace("\\n", Environment.NewLine) ?? string.Empty;
-            dgv.Rows[1].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text02")?.Replace("\\n", Environment.NewLine) ?? string.Empty;
-            dgv.Rows[2].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text03")?.Replace("\\n", Environment.NewLine) ?? string.Empty;
+            dgv.Rows[0].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text01").Replace("\\n", Environment.NewLine) ?? string.Empty;
+            dgv.Rows[1].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text02").Replace("\\n", Environment.NewLine) ?? string.Empty;
+            dgv.Rows[2].Cells["colText"].Value = cRun.ReadXML("config.xml", "CONFIG", "VAR", "Text03").Replace("\\n", Environment.NewLine) ?? string.Empty;
 
             // Any stored value other than "positive" selects the negative flag. Decision_Select
             // also writes the flag back to config.
