@@ -23,7 +23,7 @@ namespace waterBoard7.Tests
         private static void OnPanel(Action<frmCPanel> body) => Ui.OnPanel(body);
         private static bool PumpUntil(Func<bool> cond, double dSeconds = 3) => Ui.PumpUntil(cond, dSeconds);
         private static void Pump(double dSeconds) => Ui.PumpUntil(() => false, dSeconds);
-        private static void Click(Control c) => Ui.Click(c);
+        private static void Click(frmCPanel p, string sControl) => Ui.Click(Ui.Field<Control>(p, sControl));
 
         private static double Seconds(string sChrono)
         {
@@ -37,15 +37,15 @@ namespace waterBoard7.Tests
             OnPanel(p =>
             {
                 p.tbChronometer.Text = "00:00.5";
-                Click(p.picStart);
+                Click(p, "picStart");
                 Assert.True(cG.bIsRunning);
                 Assert.True(PumpUntil(() => !cG.bIsRunning), "the clock did not stop at zero");
                 Assert.Equal("00:00.0", p.tbChronometer.Text);
 
                 p.tbChronometer.Text = "01:00.0";
-                Click(p.picStart);
+                Click(p, "picStart");
                 Pump(0.4);
-                Click(p.picStop);
+                Click(p, "picStop");
                 Assert.False(cG.bIsRunning);
                 string sStopped = p.tbChronometer.Text;
                 Assert.InRange(Seconds(sStopped), 59.0, 59.9);
@@ -63,7 +63,7 @@ namespace waterBoard7.Tests
                 cG.iSC = 30;
                 p.tbScoreGuest.Text = "2";
                 p.tbChronometer.Text = "05:00.0";
-                Click(p.picStart);
+                Click(p, "picStart");
                 Pump(0.2);
                 cG.f_MAIN.RemoteClick("set_guest_score_up", "");
                 Assert.False(cG.bIsRunning);
@@ -79,17 +79,18 @@ namespace waterBoard7.Tests
             {
                 cG.sPenaltyConfig = "1;X;0;;0;;#2";
                 p.ReloadMode();
-                p.tbHomePenalty.Text = "7";
-                Click(p.btnHomePenalty_00);
-                Func<int> rows = () => p.dgvPH.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                Ui.Field<TextBox>(p, "tbHomePenalty").Text = "7";
+                Click(p, "btnHomePenalty_00");
+                DataGridView dgvPH = Ui.Field<DataGridView>(p, "dgvPH");
+                Func<int> rows = () => dgvPH.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
                 Assert.Equal(1, rows());
                 Pump(1.2);
                 Assert.Equal(1, rows());
 
                 p.tbChronometer.Text = "01:00.0";
-                Click(p.picStart);
+                Click(p, "picStart");
                 Assert.True(PumpUntil(() => rows() == 0), "the exclusion did not expire");
-                Click(p.picStop);
+                Click(p, "picStop");
             });
         }
 
@@ -99,7 +100,7 @@ namespace waterBoard7.Tests
             OnPanel(p =>
             {
                 cG.iP2 = 7;
-                Click(p.btnPeriod02);
+                Click(p, "btnPeriod02");
                 Assert.Equal(2, cG.iPeriod);
                 Assert.Equal("07:00.0", p.tbChronometer.Text);
             });
@@ -110,7 +111,7 @@ namespace waterBoard7.Tests
         {
             OnPanel(p =>
             {
-                Click(p.btnType02);
+                Click(p, "btnType02");
                 Assert.Equal("Sp", cG.sDisplayType);
                 Assert.Equal("Sp", XDocument.Load("start.xml").Root.Element("BOARD").Element("DisplayMode").Value);
             });
@@ -125,20 +126,20 @@ namespace waterBoard7.Tests
                 cG.iSC = 30;
                 p.tbSC.Text = "0:05.0";
                 p.tbChronometer.Text = "05:00.0";
-                Click(p.picStart);
+                Click(p, "picStart");
                 Pump(0.4);
                 double dShot = double.Parse(p.tbSC.Text, System.Globalization.CultureInfo.InvariantCulture);
                 Assert.InRange(dShot, 4.0, 4.9);
 
-                Click(p.btnSC);
+                Click(p, "btnSC");
                 Assert.Equal("30", p.tbSC.Text);
                 Pump(0.3);
                 Assert.StartsWith("29.", p.tbSC.Text);
 
-                Click(p.btnSCClear);
+                Click(p, "btnSCClear");
                 Pump(0.3);
                 Assert.Equal("0", p.tbSC.Text);
-                Click(p.picStop);
+                Click(p, "picStop");
             });
         }
 
@@ -147,14 +148,15 @@ namespace waterBoard7.Tests
         {
             OnPanel(p =>
             {
+                PictureBox picStart = Ui.Field<PictureBox>(p, "picStart");
                 cG.iTOH = 0;
                 p.tbTO.Text = "1";
-                Click(p.picTOStartH);
+                Click(p, "picTOStartH");
                 Assert.True(cG.bIsRunningTO);
                 Assert.Equal(1, cG.iTOH);
-                Assert.False(p.picStart.Enabled);
+                Assert.False(picStart.Enabled);
 
-                Assert.True(PumpUntil(() => !cG.bIsRunningTO && p.picStart.Enabled), "the timeout did not end");
+                Assert.True(PumpUntil(() => !cG.bIsRunningTO && picStart.Enabled), "the timeout did not end");
                 Assert.Equal(1, cG.iTOH);
             });
         }
@@ -191,7 +193,7 @@ namespace waterBoard7.Tests
                 Message m = Message.Create(IntPtr.Zero, 0x0100, (IntPtr)(int)Keys.F9, IntPtr.Zero);
                 Assert.True(GlobalKeyHook.Instance.PreFilterMessage(ref m));
                 Assert.True(cG.bIsRunning);
-                Click(p.picStop);
+                Click(p, "picStop");
             });
         }
     }

@@ -35,8 +35,8 @@ namespace waterBoard7.Tests
                 cG.f_MAIN.ReWriteHTML(null, null);
                 cG.sPenaltyConfig = "20;X;0;;0;;#2";
                 p.ReloadMode();
-                p.tbHomePenalty.Text = "7";
-                Ui.Click(p.btnHomePenalty_00);
+                Ui.Field<TextBox>(p, "tbHomePenalty").Text = "7";
+                Ui.Click(Ui.Field<Button>(p, "btnHomePenalty_00"));
                 var wb = Ui.Field<WebView2>(Ui.Field<frmBoard>(cG.f_MAIN, "f_Board"), "wb");
                 Assert.True(Ui.PumpUntil(() => wb.CoreWebView2.LastScript?.Contains("penaltyRowHome") == true), "no tick reached the board");
                 string sScript = wb.CoreWebView2.LastScript;
