@@ -367,7 +367,8 @@ namespace waterBoard7.forms
                         // into "A &amp; B"; null or empty becomes an empty string.
                         string sTag = EscapeXmlString(Convert.ToString(row.Cells["colHandle"].Value));
                         string sLang = EscapeXmlString(Convert.ToString(cmbLangs.SelectedItem));
-                        string sText = EscapeXmlString(Convert.ToString(row.Cells["colText"].Value));
+                        // UpdateXML escapes the text as it writes it.
+                        string sText = Convert.ToString(row.Cells["colText"].Value);
 
                         if (iTab == 0)
                         {
