@@ -590,6 +590,7 @@ namespace waterBoard7
             dgv.BorderStyle = BorderStyle.None;
             dgv.BackgroundColor = Color.FromArgb(37, 37, 37);
             dgv.GridColor = Color.FromArgb(91, 92, 93);
+            dgv.AllowUserToAddRows = false;
             dgv.AllowUserToResizeRows = false;
             dgv.RowHeadersVisible = false;
             dgv.MultiSelect = false;

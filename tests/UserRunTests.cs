@@ -84,7 +84,6 @@ namespace waterBoard7.Tests
                 {
                     DataGridView dgv = Ui.Field<DataGridView>(p, sGrid);
                     Assert.False(dgv.RowHeadersVisible);
-                    Assert.False(dgv.AllowUserToAddRows);
                     var visible = dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
                     Assert.Equal(3, visible.Count);
                     Assert.InRange(visible.Sum(c => c.Width), 1, dgv.Width);

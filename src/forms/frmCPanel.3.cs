@@ -45,7 +45,6 @@ namespace waterBoard7.forms
             foreach (DataGridView dgv in new[] { dgvPH, dgvPG })
             {
                 cRun.PaintDataGrid(dgv);
-                dgv.AllowUserToAddRows = false;
                 dgv.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             }
 

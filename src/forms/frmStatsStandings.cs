@@ -32,9 +32,7 @@ namespace waterBoard7.forms
             InitializeComponent();
             cRun.PaintDataGrid(dgv);
             cRun.PaintDataGrid(dgvCB);
-            // The strip's one row holds the column choices: a committed row, since Mono keeps no
-            // values on the row for adding.
-            dgvCB.AllowUserToAddRows = false;
+            // The strip's one row holds the column choices.
             dgvCB.Rows.Add();
             cRun.PaintDataGrid(dgvL);
             InitializeDataGridView();
