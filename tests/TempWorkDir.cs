@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 
 namespace waterBoard7.Tests
 {
@@ -38,8 +40,10 @@ namespace waterBoard7.Tests
         public void Dispose()
         {
             // The main window a test built belongs to that test's thread: its board tick stops and
-            // the next test builds its own.
+            // the next test builds its own. The forms the test opened are disposed, so the
+            // program's look-ups of open forms (Application.OpenForms) find only the next test's.
             Ui.Field<System.Timers.Timer>(cG.f_MAIN, "timer")?.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             cG.f_MAIN = null;
             Environment.CurrentDirectory = sOldDir;
             try { Directory.Delete(Dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
