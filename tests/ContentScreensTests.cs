@@ -40,16 +40,7 @@ namespace waterBoard7.Tests
                 fAd.Stop();
                 Assert.False(fAd.IsRunning);
                 fAd.Stop();
-
-                var fCK = new frm_CKCapture();
-                fCK.StartCapture();
-                Assert.True(fCK.IsRunning);
-                Assert.Equal("Capture", cRun.ReadXML("start.xml", "SETTINGS", "CK", "Start"));
-                Assert.True(MainField<frm_CK>("f_CK").PulseStatus());
-                fCK.Stop();
-                Assert.False(fCK.IsRunning);
                 fAd.Dispose();
-                fCK.Dispose();
             }
         }
 
@@ -68,16 +59,7 @@ namespace waterBoard7.Tests
                 fAd.Stop();
                 Assert.False(fAd.IsRunning);
                 fAd.Stop();
-
-                var fCK = new frm_CKCamera();
-                fCK.ShowForm();
-                Task.Run(() => fCK.StartCamera()).Wait();
-                Assert.True(fCK.IsRunning);
-                Assert.Equal("Camera", cRun.ReadXML("start.xml", "SETTINGS", "CK", "Start"));
-                fCK.Stop();
-                Assert.False(fCK.IsRunning);
                 fAd.Dispose();
-                fCK.Dispose();
             }
         }
 

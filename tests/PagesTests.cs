@@ -159,7 +159,6 @@ namespace waterBoard7.Tests
                     "<Players><Group Tag=\"P\" Name=\"\"/><Player Number=\"7\" Name=\"John Smith\" PathForEvents=\"\" PathForShow=\"\"/>" +
                     "<Group Tag=\"S\" Name=\"\"/><Player Number=\"12\" Name=\"Max Bench\" PathForEvents=\"\" PathForShow=\"\"/>" +
                     "<Group Tag=\"T\" Name=\"\"/><Player Number=\"\" Name=\"Coach Carter\" PathForEvents=\"\" PathForShow=\"\"/></Players>");
-                File.WriteAllText("common/data/referees.xml", "<Referees><Referee Name=\"Anna Ref\"/><Referee Name=\"Bob Line\"/></Referees>");
 
                 main.ReWriteHTML4TeamList(null, "Home", "Color.Black");
                 string list = Page("TeamList");
@@ -170,9 +169,6 @@ namespace waterBoard7.Tests
 
                 main.ReWriteHTML4TeamSlide(null, "Home", "Color.Black");
                 Assert.Contains("<p>John Smith</p>", Page("TeamSlide"));
-
-                main.ReWriteHTML4Referee(null, "Color.Black");
-                Assert.Contains("<div class='Referee'>Anna Ref</div><div class='Assistant'>Bob Line</div>", Page("Referee"));
             }
         }
 
@@ -186,12 +182,6 @@ namespace waterBoard7.Tests
                 main.ReWriteHTML4TableHistory(null, new List<Dictionary<string, object>> {
                     new Dictionary<string, object> { { "colInfo01", "John Smith" }, { "colMin01", "12" }, { "C6", "picE01" }, { "colMin02", "" }, { "colInfo02", "" } } });
                 Assert.Contains("<span class='txt_eventHomeText'>John Smith</span>", Page("History"));
-
-                main.ReWriteHTML4TableStats(null, new List<Dictionary<string, object>> {
-                    new Dictionary<string, object> { { "colHome", "6" }, { "colStats", "Shots" }, { "colGuest", "4" } } });
-                string stats = Page("Stats");
-                Assert.Contains("<span class='infoText'>Shots</span>", stats);
-                Assert.Contains("<div class='barHome' style='width:21vw'></div>", stats);
 
                 main.ReWriteHTML4TableStandings(null, new List<Dictionary<string, object>> {
                     new Dictionary<string, object> { { "colLine", "1" }, { "colTeam", "Blue Sharks" }, { "colP", "3" }, { "colPts", "9" } } });

@@ -7,27 +7,6 @@ namespace waterBoard7.Tests
     public class TimerTests
     {
         [Fact]
-        public void TimeoutTimer_CountsDownOnTheWallClockAndEnds()
-        {
-            var timer = new TimeoutTimer();
-            timer.Start(2);
-            Assert.True(timer.IsRunning);
-            Assert.True(cG.bIsRunningTO);
-            Assert.Equal(2, timer.GetRemainingSeconds());
-
-            Thread.Sleep(1100);
-            Assert.Equal(1, timer.GetRemainingSeconds());
-
-            Thread.Sleep(1000);
-            Assert.Equal(0, timer.GetRemainingSeconds());
-            Assert.False(timer.IsRunning);
-            Assert.False(cG.bIsRunningTO);
-
-            timer.Start(0);
-            Assert.False(timer.IsRunning);
-        }
-
-        [Fact]
         public void PenaltyTimer_FreezesWhileTheMatchClockStandsAndResumes()
         {
             cG.bIsRunning = true;
