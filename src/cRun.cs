@@ -455,7 +455,7 @@ namespace waterBoard7
         /// Brings a display type's pages into current: the set saved in storage/&lt;type&gt; where
         /// there is one (its files and the subfolders current has; storage/CK's design folders
         /// stay), else the type's design as frmPreviewDesign applies it (CK: its storage/CK/&lt;guid&gt;
-        /// folder; the others: storage/&lt;guid&gt;.xml as Game.xml).
+        /// folder; the others: storage/&lt;guid&gt;.xml as Game.xml on storage/Game.txt).
         /// </summary>
         public static void LoadCurrentDesign(string sType, string sGuid)
         {
@@ -472,7 +472,11 @@ namespace waterBoard7
                 else if (sType == "CK")
                     CopyCurrent(sCurrent, sStorage + "/" + sGuid, true);
                 else if (File.Exists(NormalizePath("common/vizrt/storage/" + sGuid + ".xml")))
+                {
                     File.Copy(NormalizePath("common/vizrt/storage/" + sGuid + ".xml"), Path.Combine(sCurrent, "Game.xml"), true);
+                    // The page the preview draws every non-CK design on (a CK set brings its own).
+                    File.Copy(NormalizePath("common/vizrt/storage/Game.txt"), Path.Combine(sCurrent, "Game.txt"), true);
+                }
             }
             catch (Exception ex)
             {

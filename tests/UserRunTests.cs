@@ -34,6 +34,11 @@ namespace waterBoard7.Tests
 
                 // A restart saves current into the type's storage set, as Program's start does.
                 Program.LoadInitValues();
+                Ui.Click(Ui.Field<Button>(p, "btnType03"));
+                Assert.DoesNotContain("dynamicHTML00", GamePage());
+                Assert.Equal(File.ReadAllText("common/vizrt/storage/" + cRun.ReadXML("start.xml", "SETTINGS", "CURRENT", "Ad") + ".xml"),
+                    File.ReadAllText("common/vizrt/current/Game.xml"));
+
                 Ui.Click(Ui.Field<Button>(p, "btnType01"));
                 Assert.DoesNotContain("dynamicHTML00", GamePage());
                 Assert.Contains("txt_chronometer", GamePage());
