@@ -38,14 +38,14 @@ namespace waterBoard7.Tests
                 Assert.Equal("Capture", cRun.ReadXML("start.xml", "SETTINGS", "Ad", "Start"));
                 Assert.True(MainField<frm_Ad>("f_Ad").PulseStatus());
                 fAd.Stop();
-                Assert.False(fAd.IsRunning);
+                Assert.True(Ui.PumpUntil(() => !fAd.IsRunning), "the camera did not stop");
                 fAd.Stop();
                 fAd.Dispose();
             }
         }
 
         [Fact]
-        public void Camera_ListsDevices_StartsOnTheBoardPanel_AndStopReturnsStopped()
+        public void Camera_ListsDevices_StartsOnTheBoardPanel_AndStops()
         {
             using (new TempWorkDir())
             {
@@ -57,7 +57,7 @@ namespace waterBoard7.Tests
                 Assert.True(fAd.IsRunning);
                 Assert.Equal("Camera", cRun.ReadXML("start.xml", "SETTINGS", "Ad", "Start"));
                 fAd.Stop();
-                Assert.False(fAd.IsRunning);
+                Assert.True(Ui.PumpUntil(() => !fAd.IsRunning), "the camera did not stop");
                 fAd.Stop();
                 fAd.Dispose();
             }

@@ -11,7 +11,7 @@ namespace waterBoard7.Tests
 {
     /// <summary>
     /// Jobs whose joins were mended (issue 9): the remote replies and panel, the goal screens'
-    /// player box, the players grid, the language screen and the results file.
+    /// player box, the players grid, the language screen and the texts typed into the results, banner and media lists.
     /// </summary>
     [Collection("cwd")]
     public class JoinsTests
@@ -116,7 +116,7 @@ namespace waterBoard7.Tests
         }
 
         [Fact]
-        public void Results_NamesSurviveRepeatedSaves()
+        public void TypedNames_SurviveRepeatedSavesAndReadBackAsTyped()
         {
             using (new TempWorkDir())
             {
@@ -134,6 +134,24 @@ namespace waterBoard7.Tests
                 Assert.Equal("Dinamo & Co", XDocument.Load("common/data/dataResults.xml").Descendants("colHome").First().Value);
                 Assert.Equal("Dinamo & Co", dgv.Rows[0].Cells["colHome"].Value);
                 f.Dispose();
+
+                var banner = new frmInfoBanner();
+                banner.ShowForm();
+                Find<TextBox>(banner, "tb01").Text = "Home & Away";
+                Call(banner, "btnShow_Click", null, EventArgs.Empty);
+                var reopened = new frmInfoBanner();
+                reopened.ShowForm();
+                Assert.Equal("Home & Away", Find<TextBox>(reopened, "tb01").Text);
+                Call(reopened, "btnShow_Click", null, EventArgs.Empty);
+                Assert.Contains(">Home & Away</span>", File.ReadAllText("common/vizrt/current/Banner.html"));
+
+                var media = new frmAdMedia();
+                string sClip = Path.GetFullPath("team's ad.png");
+                File.Copy("common/images/Blank.png", sClip);
+                Call(media, "AddToPlaylist", new object[] { new[] { sClip } });
+                DataGridViewRow row = Find<DataGridView>(media, "dgv").Rows[0];
+                Assert.Equal(sClip, row.Cells["colPath"].Value);
+                Assert.Equal("team's ad.png", row.Cells["colFileName"].Value);
             }
         }
     }

@@ -133,14 +133,22 @@ namespace waterBoard7.Tests
         }
 
         [Fact]
-        public void Banner_StartsTheClockItShows()
+        public void Banner_StartsTheClockItShows_AnEmptySponsorSlotShowsTheBlankImage()
         {
             using (new TempWorkDir())
             {
-                mdiMain main = Main();
+                Main();
                 cG.sDisplayType = "St";
-                main.ReWriteHTML4Banner(null, new[] { "BANNER", "Final", "Pool A", "Color.Black", "00:00", "true", "false", IMG });
+                var f = new forms.frmInfoBanner();
+                f.ShowForm();
+                Ui.Field<TextBox>(f, "tb01").Text = "Final";
+                Ui.Field<TextBox>(f, "tb02").Text = "Pool A";
+                Ui.Field<TextBox>(f, "tb03").Text = "{00:00:00}";
+                // The shipped sponsors fill two of the five slots.
+                Ui.Click(Ui.Field<PictureBox>(f, "picSp05"));
+                Ui.Click(Ui.Field<Button>(f, "btnShow"));
                 string banner = Page("Banner");
+                Assert.Contains("<img id='img_logoSponsor' src='" + cRun.File2Uri(IMG) + "'></img>", banner);
                 Assert.Contains("<span id='txt_infoText01'>Final</span>", banner);
                 Assert.Contains("<script src='Banner/SystemClock.js' charset='UTF-8'></script>", banner);
                 Assert.Contains("runSystemClock(true);", banner);

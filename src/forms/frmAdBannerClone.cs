@@ -383,7 +383,7 @@ namespace waterBoard7.forms
             cG.f_MAIN.SelectScene("wb" + sBanner);
             // Newlines are stored as the two characters backslash and n, so the text fits one XML
             // value. ScrollText_Select turns them back. The same text is also stored as Active.
-            var escapedText = System.Security.SecurityElement.Escape(tb.Text).Replace(Environment.NewLine, "\\n");
+            var escapedText = tb.Text.Replace(Environment.NewLine, "\\n");
             cRun.UpdateXML("configAd.xml", "CONFIG", "SCROLLTEXT" + sBanner, "Content" + sScrollText, escapedText);
             cRun.UpdateXML("configAd.xml", "CONFIG", "SCROLLTEXT" + sBanner, "Active", escapedText);
             cRun.UpdateXML("start.xml", "SETTINGS", "Ad", "Banner" + sBanner + "Start", "Scroll");
@@ -957,13 +957,13 @@ namespace waterBoard7.forms
                     from row in dgv.Rows.Cast<DataGridViewRow>()
                     where !row.IsNewRow
                     select new XElement("Item",
-                        new XElement("FileName", System.Security.SecurityElement.Escape(row.Cells["colFileName"].Value?.ToString() ?? "")),
-                        new XElement("Thumbnail", System.Security.SecurityElement.Escape(row.Cells["colThumbnail"].Value?.ToString() ?? "")),
-                        new XElement("Play", System.Security.SecurityElement.Escape(row.Cells["colPlay"].Value?.ToString() ?? "")),
-                        new XElement("TimePosition", System.Security.SecurityElement.Escape(row.Cells["colTimePosition"].Value?.ToString() ?? "")),
-                        new XElement("Path", System.Security.SecurityElement.Escape(row.Cells["colPath"].Value?.ToString() ?? "")),
-                        new XElement("C6", System.Security.SecurityElement.Escape(row.Cells["C6"].Value?.ToString() ?? "")),
-                        new XElement("C7", System.Security.SecurityElement.Escape(row.Cells["C7"].Value?.ToString() ?? ""))
+                        new XElement("FileName", row.Cells["colFileName"].Value?.ToString() ?? ""),
+                        new XElement("Thumbnail", row.Cells["colThumbnail"].Value?.ToString() ?? ""),
+                        new XElement("Play", row.Cells["colPlay"].Value?.ToString() ?? ""),
+                        new XElement("TimePosition", row.Cells["colTimePosition"].Value?.ToString() ?? ""),
+                        new XElement("Path", row.Cells["colPath"].Value?.ToString() ?? ""),
+                        new XElement("C6", row.Cells["C6"].Value?.ToString() ?? ""),
+                        new XElement("C7", row.Cells["C7"].Value?.ToString() ?? "")
                     )
                 )
             );

@@ -19,6 +19,8 @@ namespace waterBoard7.forms
         /// window is being built. It is replaced only while idle, to list devices plugged in later.
         /// </summary>
         private cCamera oCamera;
+        /// <summary>The camera's last stop, which StartCamera awaits before the next start.</summary>
+        private Task tStop = Task.CompletedTask;
         private string sStartText = "Start";
         private string sStopText = "Stop";
         /// <summary>"Ad" or "CK": the screen whose board this source feeds, and its start.xml section.</summary>
@@ -130,6 +132,7 @@ namespace waterBoard7.forms
 
             try
             {
+                await tStop;
                 await oCamera.StartAsync(cmbDevice.Text, cmbFormat.Text, cmbMode.Text, sScreen == "Ad" ? cG.f_MAIN.AdGetPanel() : cG.f_MAIN.CKGetPanel());
             }
             catch (Exception ex)
@@ -145,25 +148,14 @@ namespace waterBoard7.forms
         }
 
         /// <summary>
-        /// Stops the camera and returns once it has stopped. Safe when idle: AdKill / CKKill call
-        /// it whenever the board changes.
+        /// Stops the camera without waiting for it: its thread draws each frame through Invoke on
+        /// this thread, which must stay free until it has stopped. Safe when idle: AdKill / CKKill
+        /// call it whenever the board changes.
         /// </summary>
         public void Stop()
         {
             timerFps.Enabled = false;
-            if (IsRunning)
-            {
-                try
-                {
-                    // StopAsync continues off this thread after its first wait, so blocking here
-                    // does not dead-lock the UI thread.
-                    oCamera.StopAsync().GetAwaiter().GetResult();
-                }
-                catch (Exception ex)
-                {
-                    Console.WriteLine("Camera stop error: " + ex.Message);
-                }
-            }
+            if (IsRunning && tStop.IsCompleted) tStop = oCamera.StopAsync();
             SetButton(false);
         }
 

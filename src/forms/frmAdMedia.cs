@@ -613,13 +613,13 @@ namespace waterBoard7.forms
                     from row in dgv.Rows.Cast<DataGridViewRow>()
                     where !row.IsNewRow
                     select new XElement("Item",
-                        new XElement("FileName", SecurityElement.Escape(row.Cells["colFileName"].Value?.ToString() ?? "")),
-                        new XElement("Thumbnail", SecurityElement.Escape(row.Cells["colThumbnail"].Value?.ToString() ?? "")),
-                        new XElement("Play", SecurityElement.Escape(row.Cells["colPlay"].Value?.ToString() ?? "")),
-                        new XElement("TimePosition", SecurityElement.Escape(row.Cells["colTimePosition"].Value?.ToString() ?? "")),
-                        new XElement("Path", SecurityElement.Escape(row.Cells["colPath"].Value?.ToString() ?? "")),
-                        new XElement("C6", SecurityElement.Escape(row.Cells["C6"].Value?.ToString() ?? "")),
-                        new XElement("C7", SecurityElement.Escape(row.Cells["C7"].Value?.ToString() ?? ""))
+                        new XElement("FileName", row.Cells["colFileName"].Value?.ToString() ?? ""),
+                        new XElement("Thumbnail", row.Cells["colThumbnail"].Value?.ToString() ?? ""),
+                        new XElement("Play", row.Cells["colPlay"].Value?.ToString() ?? ""),
+                        new XElement("TimePosition", row.Cells["colTimePosition"].Value?.ToString() ?? ""),
+                        new XElement("Path", row.Cells["colPath"].Value?.ToString() ?? ""),
+                        new XElement("C6", row.Cells["C6"].Value?.ToString() ?? ""),
+                        new XElement("C7", row.Cells["C7"].Value?.ToString() ?? "")
                         )));
 
             // XML Dosyasını Kaydet

@@ -257,6 +257,8 @@ namespace waterBoard7.forms
             PictureBox pic = (PictureBox)sender;
             sSpLogoPath = pic.Tag?.ToString();
             cRun.UpdateXML("start.xml", "SETTINGS", "BOARD", "LogoSponsor", sSpLogoPath);
+            // A slot without a sponsor stores no choice and keeps the blank image, as the erase button does.
+            if (string.IsNullOrEmpty(sSpLogoPath)) sSpLogoPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
             // The strip is redrawn after sSpLogoPath changes so the new choice is the one at full
             // opacity.
             LoadSponsorImagesFromXML();
@@ -464,8 +466,8 @@ namespace waterBoard7.forms
         {
             pConfig.Visible = false;
             // The slot key is "Tab0" + iTab, giving Tab01 to Tab04 for iTab 1 to 4. Newlines
-            // become the literal \n after escaping, the reverse of btnTab_Click.
-            cRun.UpdateXML("config.xml", "CONFIG", "ANNOUNCE", "Tab0" + iTab.ToString(), System.Security.SecurityElement.Escape(tb03.Text).Replace(Environment.NewLine, @"\n"));
+            // become the literal \n, the reverse of btnTab_Click.
+            cRun.UpdateXML("config.xml", "CONFIG", "ANNOUNCE", "Tab0" + iTab.ToString(), tb03.Text.Replace(Environment.NewLine, @"\n"));
             cRun.CalculateTimeDifference(tb03.Text);
             // Path.Combine returns sSpLogoPath unchanged when it is absolute and resolves a
             // relative one against the base directory.

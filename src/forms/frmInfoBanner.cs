@@ -138,10 +138,11 @@ namespace waterBoard7.forms
         private void Sponsor_Select(object sender, EventArgs e)
         {
             PictureBox pb = (PictureBox)sender;
-            // A box without a Tag yields a null path.
             sSpLogoPath = pb.Tag?.ToString(); // Safely retrieve the file path from the Tag
 
             cRun.UpdateXML("start.xml", "SETTINGS", "BOARD", "LogoSponsor", sSpLogoPath);
+            // A slot without a sponsor stores no choice and keeps the blank image, as the erase button does.
+            if (string.IsNullOrEmpty(sSpLogoPath)) sSpLogoPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
             LoadSponsorImagesFromXML();
             cRun.LoadImageToPictureBox(picLogoSp, sSpLogoPath, 1f);
         }
@@ -381,15 +382,15 @@ namespace waterBoard7.forms
         }
 
         /// <summary>
-        /// Saves the lines before showing. The saved text is XML-escaped (&amp;, &lt;, &gt;,
-        /// quotes) and line breaks become a literal \n. The message goes to the slot of the current
+        /// Saves the lines before showing. UpdateXML escapes the saved text once, and line breaks
+        /// become a literal \n. The message goes to the slot of the current
         /// tab.
         /// </summary>
         private void btnShow_Click(object sender, EventArgs e)
         {
-            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row01", SecurityElement.Escape(tb01.Text).Replace(Environment.NewLine, @"\n"));
-            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row02", SecurityElement.Escape(tb02.Text).Replace(Environment.NewLine, @"\n"));
-            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row03"+ iTab.ToString(), SecurityElement.Escape(tb03.Text).Replace(Environment.NewLine, @"\n"));
+            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row01", tb01.Text.Replace(Environment.NewLine, @"\n"));
+            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row02", tb02.Text.Replace(Environment.NewLine, @"\n"));
+            cRun.UpdateXML("config.xml", "CONFIG", "BANNER", "Row03"+ iTab.ToString(), tb03.Text.Replace(Environment.NewLine, @"\n"));
             var result = cRun.CalculateTimeDifference(tb03.Text);
             // The banner receives the unescaped text. The position of each element is the contract
             // with ReWriteHTML4Banner. Path.Combine returns sSpLogoPath unchanged when it is

@@ -439,10 +439,10 @@ namespace waterBoard7.forms
                     Values[4 + i * 2] = dgv.Rows[i].Cells["colInfo"].Value?.ToString() ?? "";
                     Values[5 + i * 2] = dgv.Rows[i].Cells["colText"].Value?.ToString() ?? "";
 
-                    // XML special characters are escaped and line breaks turned into a literal \n
-                    // only for the stored copy. Values itself goes out unescaped.
-                    string colInfoValue = System.Security.SecurityElement.Escape(Values[4 + i * 2]).Replace(Environment.NewLine, @"\n");
-                    string colTextValue = System.Security.SecurityElement.Escape(Values[5 + i * 2]).Replace(Environment.NewLine, @"\n");
+                    // Line breaks are turned into a literal \n only for the stored copy. UpdateXML
+                    // escapes it once.
+                    string colInfoValue = Values[4 + i * 2].Replace(Environment.NewLine, @"\n");
+                    string colTextValue = Values[5 + i * 2].Replace(Environment.NewLine, @"\n");
 
                     cRun.UpdateXML("config.xml", "CONFIG", "VAR", $"Info0{i + 1}", colInfoValue);
                     cRun.UpdateXML("config.xml", "CONFIG", "VAR", $"Text0{i + 1}", colTextValue);
@@ -496,11 +496,11 @@ namespace waterBoard7.forms
                     // "\r\n" is replaced before a lone "\n", so either kind of break becomes one
                     // literal \n. In the reverse order a CRLF would leave a stray "\r" in front of
                     // it.
-                    colInfoValue = System.Security.SecurityElement.Escape(colInfoValue)
+                    colInfoValue = colInfoValue
                                        .Replace("\r\n", "\\n")
                                        .Replace("\n", "\\n");
 
-                    colTextValue = System.Security.SecurityElement.Escape(colTextValue)
+                    colTextValue = colTextValue
                                        .Replace("\r\n", "\\n")
                                        .Replace("\n", "\\n");
 

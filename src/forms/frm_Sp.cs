@@ -270,10 +270,10 @@ namespace waterBoard7.forms
         {
             pConfigScrollText.Visible = false;
 
-            // Stored form of the text. XML special characters are escaped, and each line break
+            // Stored form of the text. UpdateXML escapes it once, and each line break
             // becomes the two characters backslash and n. ScrollText_Select turns that pair back
             // into line breaks when the text is loaded into tb.
-            string sRepText = System.Security.SecurityElement.Escape(tb.Text).Replace(System.Environment.NewLine, "\\n");
+            string sRepText = tb.Text.Replace(System.Environment.NewLine, "\\n");
             cRun.UpdateXML("configSp.xml", "CONFIG", "SCROLLTEXT", "Content" + sScrollText, sRepText);
             // Both the numbered slot and Active get the same text, so the most recently applied
             // text is also kept under Active.
