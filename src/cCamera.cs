@@ -141,7 +141,7 @@ namespace waterBoard7
                     Task stopTask = Task.Run(() => videoSource.WaitForStop());
 
                     // Add a timeout to avoid indefinite blocking
-                    Task completedTask = await Task.WhenAny(stopTask, Task.Delay(5000)).ConfigureAwait(false);
+                    Task completedTask = await Task.WhenAny(stopTask, Task.Delay(5000));
                     if (completedTask != stopTask)
                     {
                         Console.WriteLine("Stop operation timed out. Forcing stop...");
