@@ -50,10 +50,11 @@ namespace waterBoard7
         private CancellationTokenSource _cts;
         private Task _captureTask;
         /// <summary>
-        /// Only the Paint handler takes this lock; the capture loop swaps and replaces buffers
-        /// without it.
+        /// Paint, the buffer swap and buffer replacement all take this lock.
         /// </summary>
         private object _bufferLock = new object();
+        // Serialises frame rendering with buffer reallocation from Resize.
+        private readonly object _renderLock = new object();
 
         // FPS counters
         private int _frameCount = 0;
@@ -126,14 +127,14 @@ namespace waterBoard7
         private void Start()
         {
             _cts = new CancellationTokenSource();
-            // StartNew with an async lambda returns the outer task, which completes at the first
-            // await, so _captureTask does not follow the whole loop.
+            // StartNew with an async lambda returns the outer task; Unwrap gives a task that
+            // follows the whole loop.
             _captureTask = Task.Factory.StartNew(
                 () => CaptureLoopAsync(_cts.Token),
                 _cts.Token,
                 TaskCreationOptions.LongRunning,
                 TaskScheduler.Default
-            );
+            ).Unwrap();
         }
 
         private async Task CaptureLoopAsync(CancellationToken token)
@@ -145,7 +146,7 @@ namespace waterBoard7
                 try
                 {
                     // A failed frame is logged and the loop continues with the next interval.
-                    CaptureAndRenderFrame();
+                    lock (_renderLock) CaptureAndRenderFrame();
                     MarshalInvalidate();
                     UpdateFps();
                 }
@@ -246,8 +247,11 @@ namespace waterBoard7
             }
 
             // 3) Swap buffers atomically
-            var tmp = Interlocked.Exchange(ref _frontBuffer, _backBuffer);
-            _backBuffer = tmp;
+            lock (_bufferLock)
+            {
+                var tmp = Interlocked.Exchange(ref _frontBuffer, _backBuffer);
+                _backBuffer = tmp;
+            }
         }
 
         /// <summary>
@@ -324,12 +328,15 @@ namespace waterBoard7
             var newFront = new Bitmap(_panel.Width, _panel.Height, PixelFormat.Format32bppPArgb);
             var newBack = new Bitmap(_panel.Width, _panel.Height, PixelFormat.Format32bppPArgb);
 
-            // New buffers are published before the old ones are disposed, so a reader seeing the
-            // old reference can find it disposed; Paint checks and catches for that.
-            var oldFront = Interlocked.Exchange(ref _frontBuffer, newFront);
-            var oldBack = Interlocked.Exchange(ref _backBuffer, newBack);
-            oldFront?.Dispose();
-            oldBack?.Dispose();
+            // New buffers are published and the old ones disposed under the buffer lock, so
+            // Paint never draws a buffer while it is being replaced.
+            lock (_bufferLock)
+            {
+                var oldFront = Interlocked.Exchange(ref _frontBuffer, newFront);
+                var oldBack = Interlocked.Exchange(ref _backBuffer, newBack);
+                oldFront?.Dispose();
+                oldBack?.Dispose();
+            }
         }
 
         /// <summary>
@@ -355,7 +362,7 @@ namespace waterBoard7
             };
             // Resize runs on the UI thread while capture can call the same method from the worker
             // thread.
-            _panel.Resize += (s, e) => EnsureOutputBuffers();
+            _panel.Resize += (s, e) => { lock (_renderLock) EnsureOutputBuffers(); };
         }
 
         private bool ImageIsDisposed(Image img)
