@@ -111,6 +111,7 @@ namespace waterBoard7
         }
 
         List<Dictionary<string, object>> runVal;
+        private readonly object _pinFailLock = new object();
         private string ParseApiRequest(string request)
         {
             string sHTTPHeader = "HTTP/1.1 200 OK\r\nContent-Type: text/html; charset=UTF-8\r\n\r\n";
@@ -150,7 +151,10 @@ namespace waterBoard7
 
                 Console.WriteLine($"PIN: ***, Komut: {cmd}, Değer: {value}, Web: {web}");
 
-                if (pin != cG.sPIN)
+                // PIN denemeleri sırayla denetlenir, hatalı olan bir saniye bekletilir
+                bool bPinOK;
+                lock (_pinFailLock) { bPinOK = pin == cG.sPIN; if (!bPinOK) Thread.Sleep(1000); }
+                if (!bPinOK)
                 {
                     if (bIsWEB)
                     {
