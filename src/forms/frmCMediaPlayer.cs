@@ -540,7 +540,7 @@ namespace waterBoard7.forms
                 // Hücre rengini resim uzantısıyla kontrol et
                 object pValue = row.Cells["colPath"].Value;
 
-                string fileExtension = Path.GetExtension(pValue.ToString()).ToLower();
+                string fileExtension = Path.GetExtension(Convert.ToString(pValue)).ToLower();
 
                 // Picture files are shown in grey to set them apart from clips.
                 if (fileExtension == ".jpeg" || fileExtension == ".jpg" || fileExtension == ".gif" || fileExtension == ".png" || fileExtension == ".bmp")
