@@ -425,6 +425,7 @@ namespace waterBoard7.forms
                 {
                     btnNDICamera.BeginInvoke(new MethodInvoker(() =>
                     {
+                        if (cNDI == null) return;
                         isRed = !isRed;
                         if (isRed)
                         {
