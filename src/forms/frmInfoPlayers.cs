@@ -229,12 +229,16 @@ namespace waterBoard7.forms
         private void dgvPlayers_MouseDown(object sender, MouseEventArgs e)
         {
             // A start point is recorded only for non-Trainer player rows in the first two columns.
-            // The drag itself starts in MouseMove.
-            if (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex > 0)
+            // The drag itself starts in MouseMove. Other rows keep MouseMove from starting one.
+            // The grid raises MouseDown before it moves its current cell, so the pressed cell is
+            // found by hit test.
+            isDragging = true;
+            DataGridView.HitTestInfo hit = dgv.HitTest(e.X, e.Y);
+            if (hit.RowIndex > 0)
             {
-                DataGridViewRow row = dgv.Rows[dgv.CurrentCell.RowIndex];
+                DataGridViewRow row = dgv.Rows[hit.RowIndex];
 
-                int columnIndex = dgv.CurrentCell.ColumnIndex;
+                int columnIndex = hit.ColumnIndex;
                 if (columnIndex > 1) return;
 
                 string groupTag = GetGroupTag(row);
@@ -268,6 +272,11 @@ namespace waterBoard7.forms
 
         private void dgvPlayers_DragOver(object sender, DragEventArgs e)
         {
+            if (!e.Data.GetDataPresent(typeof(DataGridViewRow)))
+            {
+                e.Effect = DragDropEffects.None;
+                return;
+            }
             Point clientPoint = dgv.PointToClient(new Point(e.X, e.Y));
             DataGridView.HitTestInfo hitInfo = dgv.HitTest(clientPoint.X, clientPoint.Y);
 
