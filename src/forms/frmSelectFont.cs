@@ -112,8 +112,20 @@ namespace waterBoard7.forms
             if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 string fontName = dgvFonts.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
-                e.CellStyle.Font = new Font(fontName, 12);
+                e.CellStyle.Font = new Font(fontName, 12, AvailableStyle(fontName, FontStyle.Regular));
             }
+        }
+
+        private static FontStyle AvailableStyle(string fontName, FontStyle preferred)
+        {
+            using (FontFamily family = new FontFamily(fontName))
+            {
+                foreach (FontStyle style in new[] { preferred, FontStyle.Regular, FontStyle.Bold, FontStyle.Italic, FontStyle.Bold | FontStyle.Italic })
+                {
+                    if (family.IsStyleAvailable(style)) return style;
+                }
+            }
+            return preferred;
         }
 
         private void DgvFonts_KeyPress(object sender, KeyPressEventArgs e)
@@ -202,7 +214,7 @@ namespace waterBoard7.forms
                 string selectedFontName = dgvFonts.SelectedRows[0].Cells["FontName"].Value.ToString();
 
                 // Update label font
-                lblSample.Font = new Font(selectedFontName, lblSample.Font.Size, lblSample.Font.Style);
+                lblSample.Font = new Font(selectedFontName, lblSample.Font.Size, AvailableStyle(selectedFontName, FontStyle.Regular));
 
                 // Sample text
                 lblSample.Text = "The quick brown fox jumps over the lazy dog\n0 1 2 3 4 5 6 7 8 9";
