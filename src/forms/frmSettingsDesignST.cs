@@ -1346,7 +1346,12 @@ namespace waterBoard7.forms
                 case "Substitution":
                     if (cG.sDisplayType == "CK")
                     {
-                        if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, sParamSubst);
+                        string[] newParamSubst = sParamSubst.ToArray();
+                        newParamSubst[9] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Events_InOut_64.png");
+                        newParamSubst[10] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsIn_64.png");
+                        newParamSubst[11] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
+                        newParamSubst[12] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsOut_64.png");
+                        if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, newParamSubst);
                     }
                     else
                     {
@@ -1384,6 +1389,14 @@ namespace waterBoard7.forms
                     {
                         if (cG.f_MAIN != null) cG.f_MAIN.ReWriteHTML4TableHistory(sActiveXmlId4Save, rowDataList);
                     }
+                    break;
+                case "Stats":
+                    rowDataList = JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(sParamStats);
+                    if (cG.f_MAIN != null) cG.f_MAIN.ReWriteHTML4TableStats(sActiveXmlId4Save, rowDataList);
+                    break;
+                case "Standings":
+                    rowDataList = JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(sParamStandings);
+                    if (cG.f_MAIN != null) cG.f_MAIN.ReWriteHTML4TableStandings(sActiveXmlId4Save, rowDataList);
                     break;
                 case "Results":
                     rowDataList = JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(sParamResults);
