@@ -270,6 +270,7 @@ public partial class frmSponsors : Form
         if (selectedRow.Cells["colDefault"].Value is bool currentVal && currentVal)
         {
             selectedRow.Cells["colDefault"].Value = false;
+            SaveFilelist();
         }
         else
         {
