@@ -487,7 +487,7 @@ namespace waterBoard7.forms
             this.colGuestLogo.MinimumWidth = 32;
             this.colGuestLogo.Name = "colGuestLogo";
             this.colGuestLogo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colGuestLogo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.colGuestLogo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colGuestLogo.Width = 32;
             // 
             // colHomePath
