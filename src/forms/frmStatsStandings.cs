@@ -261,7 +261,11 @@ namespace waterBoard7.forms
                 string filePath = e.Data.GetData(DataFormats.StringFormat) as string;
                 if (!string.IsNullOrEmpty(filePath) && File.Exists(filePath) && targetRow >= 0)
                 {
-                    dgv.Rows[targetRow].Cells["colLogo"].Value = new Bitmap(filePath);
+                    dgv.Rows[targetRow].Cells["colPath"].Value = filePath;
+                    using (Bitmap image = new Bitmap(filePath))
+                    {
+                        dgv.Rows[targetRow].Cells["colLogo"].Value = ResizeImage(image, 32, 32);
+                    }
                 }
             }
             ReWriteLines();
@@ -646,7 +650,12 @@ namespace waterBoard7.forms
         }
         private void dgv_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            if (e.Data.GetDataPresent(typeof(DataGridViewRow)))
+                e.Effect = DragDropEffects.Move;
+            else if (e.Data.GetDataPresent(DataFormats.StringFormat))
+                e.Effect = DragDropEffects.Copy;
+            else
+                e.Effect = DragDropEffects.None;
         }
         private void btnSelect_Click(object sender, EventArgs e)
         {
