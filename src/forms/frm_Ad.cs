@@ -462,7 +462,9 @@ namespace waterBoard7.forms
                 if (dgv.CurrentRow.Cells["colProp"].Value.ToString() == "displayMode")
                 {
                     cmbMode.Visible = true;
+                    cmbMode.SelectedIndexChanged -= cmbMode_SelectedIndexChanged;
                     cmbMode.Text = dgv.CurrentRow.Cells["colValue"].Value?.ToString() ?? string.Empty;
+                    cmbMode.SelectedIndexChanged += cmbMode_SelectedIndexChanged;
                 }
             }
         }
