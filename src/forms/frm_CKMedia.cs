@@ -621,6 +621,7 @@ namespace waterBoard7.forms
                         // onto row 1 gives A D B C E, so a row moved up lands before its target.
                         dgv.Rows.RemoveAt(rowIndexFromMouseDown);
                         dgv.Rows.Insert(rowIndexOfItemUnderMouseToDrop, rowToMove);
+                        SavePlaylist();
                     }
                 }
             }
