@@ -144,7 +144,7 @@ namespace waterBoard7.forms
 
         /// <summary>
         /// Every opening resets to the Home team and its roster and refreshes the minute from the
-        /// main form.
+        /// main form, unless the minute box is hidden.
         /// </summary>
         public void ShowForm()
         {
@@ -153,8 +153,8 @@ namespace waterBoard7.forms
             LoadPlayersToComboBox("common/data/playersHome.xml");
             cmbPlayersIn.Text = string.Empty;
             cmbPlayersOut.Text = string.Empty;
-            tbMin.Text = cG.f_MAIN.GetEventMinute();
             Show();
+            tbMin.Text = tbMin.Visible ? cG.f_MAIN.GetEventMinute() : string.Empty;
             BringToFront();
             cmbPlayersIn.Focus();
         }
