@@ -541,9 +541,9 @@ namespace waterBoard7
                     {
                         case "colType":
                             string homeValue = rowData.ContainsKey("colHome") ? rowData["colHome"].ToString() : "";
-                            // A colType value of exactly "!" renders a single heading cell across
+                            // A normalised colType of "!" renders a single heading cell across
                             // the row, taking its text from colHome.
-                            if (column.Value.ToString() == "!")
+                            if (rowType == "!")
                             {
                                 sResultsHtml += $"<td class='rowDay' colspan='{colSpan}'><span class='txt_column'>{homeValue}</span></td>";
                             }
