@@ -899,7 +899,7 @@ namespace waterBoard7.forms
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 object hucreDegeri = row.Cells["colPath"].Value;
-                String extension = Path.GetExtension(hucreDegeri.ToString()).ToLower();
+                String extension = Path.GetExtension(Convert.ToString(hucreDegeri)).ToLower();
                 // Still images are listed with a grey name so they stand apart from clips.
                 if (extension == ".jpeg" || extension == ".jpg" || extension == ".gif" || extension == ".png" || extension == ".bmp")
                 {
