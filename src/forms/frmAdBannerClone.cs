@@ -1065,9 +1065,7 @@ namespace waterBoard7.forms
                 Point clientPoint = dgv.PointToClient(new Point(e.X, e.Y));
                 rowIndexOfItemUnderMouseToDrop = dgv.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
-                // A drop outside any row has RowIndex -1 and changes nothing. The new order is not
-                // written to disk here; the next SavePlaylist stores the grid order as the file
-                // order.
+                // A drop outside any row has RowIndex -1 and changes nothing.
                 if (e.Effect == DragDropEffects.Move &&
                     rowIndexOfItemUnderMouseToDrop >= 0)
                 {
@@ -1080,6 +1078,7 @@ namespace waterBoard7.forms
                         // upward takes the target's place, so dropping D onto B gives A, D, B, C.
                         dgv.Rows.RemoveAt(rowIndexFromMouseDown);
                         dgv.Rows.Insert(rowIndexOfItemUnderMouseToDrop, rowToMove);
+                        SavePlaylist();
                     }
                 }
             }

@@ -754,6 +754,7 @@ namespace waterBoard7.forms
                         // Satırı taşı
                         dgv.Rows.RemoveAt(rowIndexFromMouseDown);
                         dgv.Rows.Insert(rowIndexOfItemUnderMouseToDrop, draggedRow);
+                        SavePlaylist();
                     }
                 }
             }

@@ -736,10 +736,10 @@ namespace waterBoard7.forms
                     if (rowToMove != null)
                     {
                         // The row is taken out before it is put back, because one row object can
-                        // hold only one place in the grid. The grid is not saved here, so a new
-                        // order reaches the file on the next insert, delete or clear.
+                        // hold only one place in the grid.
                         dgv.Rows.RemoveAt(rowIndexFromMouseDown);
                         dgv.Rows.Insert(rowIndexOfItemUnderMouseToDrop, rowToMove);
+                        SavePlaylist();
                     }
                 }
             }
