@@ -244,8 +244,8 @@ namespace waterBoard7.forms
             sPlayerInPath = string.Empty;
             // The border colour is the visible state of the global timeline flag.
             btnAdd2Events.FlatAppearance.BorderColor = (cG.bAdd2Events) ? Color.Lime : Color.FromArgb(37, 37, 37);
-            tbMin.Text = cG.f_MAIN.GetEventMinute();
             this.Show();
+            tbMin.Text = tbMin.Visible ? cG.f_MAIN.GetEventMinute() : string.Empty;
             this.BringToFront();
             cmbPlayersIn.Focus();
         }

@@ -33,7 +33,7 @@ namespace waterBoard7.forms {
         #region Public Methods
         /// <summary>
         /// Each showing starts over on the Home team, with an empty grid and the minute taken from
-        /// the main form.
+        /// the main form, unless the minute box is hidden.
         /// </summary>
         public void ShowForm() {
             sTeam = "Home";
@@ -46,8 +46,8 @@ namespace waterBoard7.forms {
             // The Add2Events toggle state is read back from this border colour. It must always be
             // set from cG.bAdd2Events, or the next click flips the flag the wrong way.
             btnAdd2Events.FlatAppearance.BorderColor = cG.bAdd2Events ? Color.Lime : Color.FromArgb(37, 37, 37);
-            tbMin.Text = cG.f_MAIN.GetEventMinute();
             Show();
+            tbMin.Text = tbMin.Visible ? cG.f_MAIN.GetEventMinute() : string.Empty;
             this.BringToFront();
             dgv.Focus();
         }
