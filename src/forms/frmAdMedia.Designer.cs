@@ -526,7 +526,7 @@ namespace waterBoard7.forms
             colThumbnail.MinimumWidth = 6;
             colThumbnail.Name = "colThumbnail";
             colThumbnail.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            colThumbnail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            colThumbnail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             colThumbnail.Width = 125;
             // 
             // colPlay

@@ -468,7 +468,7 @@ namespace waterBoard7.forms
             this.colThumbnail.MinimumWidth = 6;
             this.colThumbnail.Name = "colThumbnail";
             this.colThumbnail.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colThumbnail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.colThumbnail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colThumbnail.Width = 125;
             // 
             // colPlay

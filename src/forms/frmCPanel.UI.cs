@@ -713,7 +713,7 @@ namespace waterBoard7.forms
             this.colCancelG.HeaderText = "Cancel";
             this.colCancelG.Name = "colCancelG";
             this.colCancelG.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colCancelG.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.colCancelG.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // colTimeG
             // 
@@ -805,7 +805,7 @@ namespace waterBoard7.forms
             this.colCancelH.HeaderText = "Cancel";
             this.colCancelH.Name = "colCancelH";
             this.colCancelH.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colCancelH.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.colCancelH.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // colStartH
             // 

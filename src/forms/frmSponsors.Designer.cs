@@ -208,7 +208,7 @@ namespace waterBoard7.forms
             colThumbnail.HeaderText = "Thumbnail";
             colThumbnail.Name = "colThumbnail";
             colThumbnail.Resizable = DataGridViewTriState.True;
-            colThumbnail.SortMode = DataGridViewColumnSortMode.Automatic;
+            colThumbnail.SortMode = DataGridViewColumnSortMode.NotSortable;
             //
             // colPath
             //

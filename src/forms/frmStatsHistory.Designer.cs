@@ -135,7 +135,7 @@ namespace waterBoard7.forms
             this.colIcon.MinimumWidth = 6;
             this.colIcon.Name = "colIcon";
             this.colIcon.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.colIcon.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.colIcon.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colIcon.Width = 125;
             // 
             // colMin02
