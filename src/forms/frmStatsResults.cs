@@ -302,7 +302,13 @@ namespace waterBoard7.forms
                 if (!string.IsNullOrEmpty(filePath) && File.Exists(filePath) && dropRowIndex >= 0)
                 {
                     // Resmi yükle ve hedef satıra yerleştir
-                    dgv.Rows[dropRowIndex].Cells["colLogo"].Value = new Bitmap(filePath);
+                    // As with a stamp, a drop left of colSep sets the home logo, any other column the guest logo.
+                    string sSide = dgv.HitTest(clientPoint.X, clientPoint.Y).ColumnIndex < dgv.Columns["colSep"].Index ? "Home" : "Guest";
+                    dgv.Rows[dropRowIndex].Cells["col" + sSide + "Path"].Value = filePath;
+                    using (Bitmap image = new Bitmap(filePath))
+                    {
+                        dgv.Rows[dropRowIndex].Cells["col" + sSide + "Logo"].Value = ResizeImage(image, 32, 32);
+                    }
                 }
             }
             ReWriteLines();
@@ -1067,7 +1073,13 @@ namespace waterBoard7.forms
         private void dgv_DragOver(object sender, DragEventArgs e)
         {
             // Bu, bir hücrenin veya sütunun "Drag Over" olayı
-            e.Effect = DragDropEffects.Move; // Bu satırı taşımaya izin verecek şekilde ayarlıyoruz.
+            // Rows are moved; a logo path from the strip, which offers only Copy, is copied.
+            if (e.Data.GetDataPresent(typeof(DataGridViewRow)))
+                e.Effect = DragDropEffects.Move;
+            else if (e.Data.GetDataPresent(DataFormats.StringFormat))
+                e.Effect = DragDropEffects.Copy;
+            else
+                e.Effect = DragDropEffects.None;
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
