@@ -87,6 +87,21 @@ namespace waterBoard7.Tests
                     Assert.Contains("<span id='txt_CK_namePlayer'>John Smith</span>", Page("CK_Goal"));
                     main.CK_ReWriteHTML4VAR(null, Params(null, "Decision", "positive", null, null, "GOAL", null, null, "VAR DECISION", "No offside"));
                     Assert.Contains("<span id='txt_CK_textDescript'>No offside</span>", Page("CK_VAR"));
+
+                    // A minute hidden by its toggle stays empty when the screen is opened again.
+                    cRun.CreateStartXml();
+                    using (var fSubst = new forms.frm_CKSubst())
+                    {
+                        fSubst.ShowForm();
+                        Ui.Click(Ui.Field<Button>(fSubst, "btnEraseMin"));
+                        Ui.Click(Ui.Field<Button>(fSubst, "btnClose"));
+                        fSubst.ShowForm();
+                        Ui.Field<ComboBox>(fSubst, "cmbPlayersIn").Text = "7 John Smith";
+                        Ui.Field<ComboBox>(fSubst, "cmbPlayersOut").Text = "9 Mike Brown";
+                        Ui.Click(Ui.Field<Button>(fSubst, "btnShow"));
+                        Assert.Contains("<span id='txt_CK_time'></span>", Page("CK_Substitution"));
+                        Assert.Contains("John Smith", Page("CK_Substitution"));
+                    }
                     Pump(() => false, 700);
                 }
                 finally { cG.sDisplayType = "St"; }

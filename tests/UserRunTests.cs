@@ -67,6 +67,21 @@ namespace waterBoard7.Tests
                 Ui.Click(Ui.Field<Button>(fTable, "btnShow"));
                 Assert.DoesNotContain("Home Team", File.ReadAllText("common/vizrt/current/Standings.html"));
 
+                // A logo dragged from the strip, which offers only Copy, is taken with its path.
+                using (var fDrop = new frmStatsStandings())
+                {
+                    fDrop.Show();
+                    fDrop.ShowForm("frmStats");
+                    DataGridView dgv = Ui.Field<DataGridView>(fDrop, "dgv");
+                    string sLogo = Path.GetFullPath("common/images/Blank.png");
+                    Point pt = dgv.PointToScreen(dgv.GetCellDisplayRectangle(dgv.Columns["colLogo"].Index, 0, false).Location + new Size(2, 2));
+                    var drag = new DragEventArgs(new DataObject(DataFormats.StringFormat, sLogo), 0, pt.X, pt.Y, DragDropEffects.Copy, DragDropEffects.None);
+                    foreach (string sHandler in new[] { "dgv_DragOver", "dgv_DragDrop" })
+                        typeof(frmStatsStandings).GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fDrop, new object[] { dgv, drag });
+                    Assert.Equal(DragDropEffects.Copy, drag.Effect);
+                    Assert.Equal(sLogo, dgv.Rows[0].Cells["colPath"].Value);
+                }
+
                 Ui.Click(Ui.Field<Button>(fStats, "btnMenu03"));
                 frmStatsResults fResults = Ui.Field<frmStatsResults>(fStats, "f_SResults");
                 Ui.Click(Ui.Field<Button>(fResults, "btnShow"));
