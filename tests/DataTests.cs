@@ -35,7 +35,7 @@ namespace waterBoard7.Tests
         private static List<string> LangKeysInSource()
         {
             DirectoryInfo dir = new DirectoryInfo(sBase);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "src", "mdiMain.6.cs"))) dir = dir.Parent;
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "src", "mdiMain.cs"))) dir = dir.Parent;
             Assert.NotNull(dir);
             var rx = new Regex(@"Element\(""(\w+)""\)\?\.Element\(cG\.sLang\)|""common/xml/lang\.xml"",\s*""LANG"",\s*""(\w+)""");
             return Directory.GetFiles(Path.Combine(dir.FullName, "src"), "*.cs", SearchOption.AllDirectories)
