@@ -433,7 +433,7 @@ namespace waterBoard7
         /// <summary>
         /// Builds the penalty card page. Index 1 is the title, 2 the team name, 3 the background
         /// choice, 4 the player number, 5 the player name, 7 the card image, 8 the animation row
-        /// image and 9 the sponsor logo. HTLEFT and HTRIGHT give the team logo and the player
+        /// image and 9 the sponsor logo. Indices 10 and 11 give the team logo and the player
         /// image.
         /// </summary>
         public void ReWriteHTML4Card(string sDOM = null, string[] sParameters = null)
@@ -495,9 +495,9 @@ namespace waterBoard7
                 .Replace("<span id='txt_namePlayer'></span>", "<span id='txt_namePlayer'>" + sParameters[5] + "</span>")
                 .Replace("<img id='img_Card'></img>", @"<img id='img_Card' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
                 .Replace("<img id='img_animationRow'></img>", @"<img id='img_animationRow' src='" + cRun.File2Uri(sParameters[8]) + "'></img>")
-                .Replace("<img id='img_logoTeam'></img>", @"<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>")
+                .Replace("<img id='img_logoTeam'></img>", @"<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters[10]) + "'></img>")
                 .Replace("<img id='img_logoSponsor'></img>", @"<img id='img_logoSponsor' src='" + cRun.File2Uri(sParameters[9]) + "'></img>")
-                .Replace("<img id='img_imagePlayer'></img>", @"<img id='img_imagePlayer' src='" + cRun.File2Uri(sParameters[HTRIGHT]) + "'></img>")
+                .Replace("<img id='img_imagePlayer'></img>", @"<img id='img_imagePlayer' src='" + cRun.File2Uri(sParameters[11]) + "'></img>")
              .Replace("<video id='back_layer_video'></video>", "<video id='back_layer_video' preload width = '800' height='450' autoplay loop muted><source id='mp4' src='" + backMedia + "' type='video/mp4'></video>");
             using (StreamWriter outputFile = new StreamWriter(htmSave))
             {
@@ -509,7 +509,7 @@ namespace waterBoard7
 
         /// <summary>
         /// Builds the goal page with the same index layout as the card, plus index 6 for the goal
-        /// minute. HTTOP switches the goal animation.
+        /// minute. Index 12 switches the goal animation.
         /// </summary>
         public void ReWriteHTML4Goal(string sDOM = null, string[] sParameters = null)
         {
@@ -562,7 +562,7 @@ namespace waterBoard7
             }
             styleContent += @"</style>";
 
-            // Unlike the announcement page, the team logo from HTLEFT fills both the logo and its
+            // Unlike the announcement page, the team logo from index 10 fills both the logo and its
             // ghost copy.
             htmText = htmText
                 .Replace("<style></style>", styleContent)
@@ -573,16 +573,16 @@ namespace waterBoard7
                 .Replace("<span id='txt_namePlayer'></span>", "<span id='txt_namePlayer'>" + sParameters[5] + "</span>")
                 .Replace("<img id='img_Goal'></img>", @"<img id='img_Goal' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
                 .Replace("<img id='img_animationRow'></img>", @"<img id='img_animationRow' src='" + cRun.File2Uri(sParameters[8]) + "'></img>")
-                .Replace("<img id='img_logoTeam'></img>", @"<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>")
-                .Replace("<img id='img_logoTeamGhost'></img>", @"<img id='img_logoTeamGhost' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>")
+                .Replace("<img id='img_logoTeam'></img>", @"<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters[10]) + "'></img>")
+                .Replace("<img id='img_logoTeamGhost'></img>", @"<img id='img_logoTeamGhost' src='" + cRun.File2Uri(sParameters[10]) + "'></img>")
                 .Replace("<img id='img_logoSponsor'></img>", @"<img id='img_logoSponsor' src='" + cRun.File2Uri(sParameters[9]) + "'></img>")
-                .Replace("<img id='img_imagePlayer'></img>", @"<img id='img_imagePlayer' src='" + cRun.File2Uri(sParameters[HTRIGHT]) + "'></img>")
+                .Replace("<img id='img_imagePlayer'></img>", @"<img id='img_imagePlayer' src='" + cRun.File2Uri(sParameters[11]) + "'></img>")
              .Replace("<video id='back_layer_video'></video>", "<video id='back_layer_video' preload width = '800' height='450' autoplay loop muted><source id='mp4' src='" + backMedia + @"' type='video/mp4'></video>")
              .Replace("_img_ball_.png", cRun.File2Uri(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "common/images/Goal_256.png")));
 
             // Only "false" or "False" turns the animation off by removing its call from the
             // template script. Any other value, including an empty one, keeps it.
-            if (sParameters[HTTOP] == "false" || sParameters[HTTOP] == "False")
+            if (sParameters[12] == "false" || sParameters[12] == "False")
             {
                 htmText = htmText.Replace("animateGoal();", string.Empty);
             }

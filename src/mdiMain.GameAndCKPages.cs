@@ -303,7 +303,7 @@ namespace waterBoard7 {
 
         /// <summary>
         /// Writes the goal overlay and loads it into dynamicHTML01. sParameters must not be null
-        /// and must reach at least index 7 and HTLEFT; a shorter or null array throws before the
+        /// and must reach at least index 10; a shorter or null array throws before the
         /// file is written. Index 6 is the time, and an empty time hides its block.
         /// </summary>
         public void CK_ReWriteHTML4Goal(String sDOM = null, String[] sParameters = null) {
@@ -340,7 +340,7 @@ namespace waterBoard7 {
             // with an empty image, and the same is done for a team logo that is blank.
             if (_LogoBoard.Contains("Blank.png")) sTemp += "#pos_CK_logoBoard{display:none !important;}";
             if (sParameters[6] == string.Empty) sTemp += "#pos_CK_time{display:none !important;}";
-            if (sParameters[HTLEFT].Contains("Blank.png")) {
+            if (sParameters[10].Contains("Blank.png")) {
                 sTemp += "#pos_CK_logoTeam{display:none !important;}";
             }
 
@@ -364,7 +364,7 @@ namespace waterBoard7 {
                     .Replace("<span id='txt_CK_namePlayer'></span>", "<span id='txt_CK_namePlayer'>" + sParameters[5] + "</span>")
                     .Replace("<img id='img_CK_logoEvent'></img>", "<img id='img_CK_logoEvent' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
                     .Replace("<img id='img_CK_logoEventPlayer'></img>", "<img id='img_CK_logoEventPlayer' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
-                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>");
+                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[10]) + "'></img>");
 
 
             // Unlike the game pages, this write skips the lock check. If the file is held,
@@ -410,7 +410,7 @@ namespace waterBoard7 {
 
             if (_LogoBoard.Contains("Blank.png")) sTemp += "#pos_CK_logoBoard{display:none !important;}";
             if (sParameters[6] == string.Empty) sTemp += "#pos_CK_time{display:none !important;}";
-            if (sParameters[HTLEFT].Contains("Blank.png")) {
+            if (sParameters[10].Contains("Blank.png")) {
                 sTemp += "#pos_CK_logoTeam{display:none !important;}";
             }
 
@@ -432,7 +432,7 @@ namespace waterBoard7 {
                     .Replace("<span id='txt_CK_namePlayer'></span>", "<span id='txt_CK_namePlayer'>" + sParameters[5] + "</span>")
                     .Replace("<img id='img_CK_logoEvent'></img>", "<img id='img_CK_logoEvent' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
                     .Replace("<img id='img_CK_logoEventPlayer'></img>", "<img id='img_CK_logoEventPlayer' src='" + cRun.File2Uri(sParameters[7]) + "'></img>")
-                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>");
+                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[10]) + "'></img>");
 
 
 
@@ -446,7 +446,7 @@ namespace waterBoard7 {
         /// <summary>
         /// The substitution layout shifts the indices compared with the goal and card pages. Index
         /// 8 is the time, 4 and 5 are the player coming in, 6 and 7 the player going out, and 9 is
-        /// the event image. HTLEFT, HTTOP and HTTOPRIGHT pick the in, out and team images.
+        /// the event image. Indices 10, 12 and 14 pick the in, out and team images.
         /// </summary>
         public void CK_ReWriteHTML4Substitution(String sDOM = null, String[] sParameters = null) {
 
@@ -478,7 +478,7 @@ namespace waterBoard7 {
 
             if (_LogoBoard.Contains("Blank.png")) sTemp += "#pos_CK_logoBoard{display:none !important;}";
             if (sParameters[8] == string.Empty) sTemp += "#pos_CK_time{display:none !important;}";
-            if (sParameters[HTTOPRIGHT].Contains("Blank.png")) {
+            if (sParameters[14].Contains("Blank.png")) {
                 sTemp += "#pos_CK_logoTeam{display:none !important;}";
             }
 
@@ -497,13 +497,13 @@ namespace waterBoard7 {
                     .Replace("<span id='txt_CK_nameTeam'></span>", "<span id='txt_CK_nameTeam'>" + sParameters[2] + "</span>")
                     .Replace("<span id='txt_CK_numberPlayerIn'></span>", "<span id='txt_CK_numberPlayerIn'>" + sParameters[4] + "</span>")
                     .Replace("<span id='txt_CK_namePlayerIn'></span>", "<span id='txt_CK_namePlayerIn'>" + sParameters[5] + "</span>")
-                    .Replace("<img id='img_CK_logoEventIn'></img>", "<img id='img_CK_logoEventIn' src='" + cRun.File2Uri(sParameters[HTLEFT]) + "'></img>")
+                    .Replace("<img id='img_CK_logoEventIn'></img>", "<img id='img_CK_logoEventIn' src='" + cRun.File2Uri(sParameters[10]) + "'></img>")
                     .Replace("<span id='txt_CK_time'></span>", "<span id='txt_CK_time'>" + sParameters[8] + "</span>")
                     .Replace("<span id='txt_CK_numberPlayerOut'></span>", "<span id='txt_CK_numberPlayerOut'>" + sParameters[6] + "</span>")
                     .Replace("<span id='txt_CK_namePlayerOut'></span>", "<span id='txt_CK_namePlayerOut'>" + sParameters[7] + "</span>")
-                    .Replace("<img id='img_CK_logoEventOut'></img>", "<img id='img_CK_logoEventOut' src='" + cRun.File2Uri(sParameters[HTTOP]) + "'></img>")
+                    .Replace("<img id='img_CK_logoEventOut'></img>", "<img id='img_CK_logoEventOut' src='" + cRun.File2Uri(sParameters[12]) + "'></img>")
                     .Replace("<img id='img_CK_logoEvent'></img>", "<img id='img_CK_logoEvent' src='" + cRun.File2Uri(sParameters[9]) + "'></img>")
-                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[HTTOPRIGHT]) + "'></img>");
+                    .Replace("<img id='img_CK_logoTeam'></img>", "<img id='img_CK_logoTeam' src='" + cRun.File2Uri(sParameters[14]) + "'></img>");
 
 
 

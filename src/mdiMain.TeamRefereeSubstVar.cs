@@ -393,7 +393,8 @@ namespace waterBoard7
         /// <summary>
         /// Index layout of sParameters: [1] title, [2] team name, [3] background mode, [4]/[5]
         /// incoming number and name, [6]/[7] outgoing number and name, [9] incoming player image.
-        /// The other images come from the named index constants. A null array throws at the switch.
+        /// [10] and [12] are the in and out animation rows, [11] the outgoing player image, [13] the
+        /// sponsor logo and [14] the team logo. A null array throws at the switch.
         /// </summary>
         public void ReWriteHTML4Substitution(string? sDOM = null, string[]? sParameters = null)
         {
@@ -447,14 +448,14 @@ namespace waterBoard7
                 .Replace("<span id='txt_nameTeam'></span>", "<span id='txt_nameTeam'>" + sParameters![2] + "</span>")
                 .Replace("<span id='txt_numberInPlayer'></span>", "<span id='txt_numberInPlayer'>" + sParameters![4] + "</span>")
                 .Replace("<span id='txt_nameInPlayer'></span>", "<span id='txt_nameInPlayer'>" + sParameters![5] + "</span>")
-                .Replace("<img id='img_animationInRow'></img>", "<img id='img_animationInRow' src='" + cRun.File2Uri(sParameters![HTLEFT]) + "'></img>")
+                .Replace("<img id='img_animationInRow'></img>", "<img id='img_animationInRow' src='" + cRun.File2Uri(sParameters![10]) + "'></img>")
                 .Replace("<span id='txt_numberOutPlayer'></span>", "<span id='txt_numberOutPlayer'>" + sParameters![6] + "</span>")
                 .Replace("<span id='txt_nameOutPlayer'></span>", "<span id='txt_nameOutPlayer'>" + sParameters![7] + "</span>")
-                .Replace("<img id='img_animationOutRow'></img>", "<img id='img_animationOutRow' src='" + cRun.File2Uri(sParameters![HTTOP]) + "'></img>")
-                .Replace("<img id='img_logoTeam'></img>", "<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters![HTTOPRIGHT]) + "'></img>")
-                .Replace("<img id='img_logoSponsor'></img>", "<img id='img_logoSponsor' src='" + cRun.File2Uri(sParameters![HTTOPLEFT]) + "'></img>")
+                .Replace("<img id='img_animationOutRow'></img>", "<img id='img_animationOutRow' src='" + cRun.File2Uri(sParameters![12]) + "'></img>")
+                .Replace("<img id='img_logoTeam'></img>", "<img id='img_logoTeam' src='" + cRun.File2Uri(sParameters![14]) + "'></img>")
+                .Replace("<img id='img_logoSponsor'></img>", "<img id='img_logoSponsor' src='" + cRun.File2Uri(sParameters![13]) + "'></img>")
                 .Replace("<img id='img_imageInPlayer'></img>", "<img id='img_imageInPlayer' src='" + cRun.File2Uri(sParameters![9]) + "'></img>")
-                .Replace("<img id='img_imageOutPlayer'></img>", "<img id='img_imageOutPlayer' src='" + cRun.File2Uri(sParameters![HTRIGHT]) + "'></img>")
+                .Replace("<img id='img_imageOutPlayer'></img>", "<img id='img_imageOutPlayer' src='" + cRun.File2Uri(sParameters![11]) + "'></img>")
                 .Replace("<video id='back_layer_video'></video>", "<video id='back_layer_video' preload width = '800' height='450' autoplay loop muted><source id='mp4' src='" + sBackVideo + "' type='video/mp4'></video>");
             ;
 

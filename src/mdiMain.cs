@@ -342,11 +342,11 @@ namespace waterBoard7
                 {
                     this.WindowState = FormWindowState.Normal;
                 }
-                else if ((int)m.WParam == (int)0xF020)
+                else if ((int)m.WParam == 0xF020)
                 {
                     this.WindowState = FormWindowState.Minimized;
                 }
-                else if ((int)m.WParam == (int)0xF120)
+                else if ((int)m.WParam == 0xF120)
                 {
                     this.WindowState = FormWindowState.Normal;
                     this.Visible = true;
@@ -359,9 +359,9 @@ namespace waterBoard7
             if (m.Msg == 0x0084)//WM_NCHITTEST
             {
                 Point pos = PointToClient(Cursor.Position);
-                // grip reuses the value of HTLEFT, 10, as the width in pixels of the resize band.
+                // grip is the width in pixels of the resize band.
                 // For example, on a 640x480 client a cursor at (635, 200) gets HTRIGHT.
-                int grip = HTLEFT;
+                int grip = 10;
                 // The branches are tested in order, and corners come before the edges they share
                 // where the order allows it. The first match wins.
                 if (pos.X <= grip && pos.Y <= grip)

@@ -30,7 +30,7 @@ namespace waterBoard7.Tests
         // Lets the board timers (ExecuteJS_CK waits 500 ms) and Invoke calls run.
         static void Pump(Func<bool> done, int iMs) => Ui.PumpUntil(done, iMs / 1000.0);
 
-        // Info graphics take their values by position; 10..14 are the image slots (HTLEFT..).
+        // Info graphics take their values by position; 10..14 are the image slots.
         static string[] Params(params string[] values)
         {
             string[] p = Enumerable.Repeat(IMG, 15).ToArray();
@@ -115,7 +115,7 @@ namespace waterBoard7.Tests
             {
                 mdiMain main = Main();
                 cG.sDisplayType = "St";
-                // Index 12 (HTTOP) "false" switches the goal animation off.
+                // Index 12 "false" switches the goal animation off.
                 main.ReWriteHTML4Goal(null, Params(null, "Goal", "BLUE SHARKS", "Color.Black", "7", "John Smith", "12'", null, null, null, null, null, "false"));
                 string goal = Page("Goal");
                 Assert.Contains("<span id='txt_namePlayer'>John Smith</span>", goal);
