@@ -411,7 +411,7 @@ namespace waterBoard7
                 strWefStyle = "<link href='Banner/Timer.css' rel='stylesheet' />";
                 // The timer markup comes from Banner\Timer.txt next to the template and is
                 // inserted as it stands.
-                strWefHtml = File.ReadAllText(Path.GetDirectoryName(fileTemplatePath).ToString() + "\\Banner\\Timer.txt");
+                strWefHtml = File.ReadAllText(Path.GetDirectoryName(fileTemplatePath) + "\\Banner\\Timer.txt");
                 // A zero value, either "00:00" or "00:00:00", means show the system clock. Any
                 // other value starts a countdown from that value.
                 if (sParameters[4] == "00:00" || sParameters[4] == "00:00:00")

@@ -1187,9 +1187,9 @@ namespace waterBoard7.forms
             // Mirrors the choice on the covering button, stores it in both XML files and applies
             // it at once. PlayMedia also re-reads start.xml on each play.
             btnCombo.Text = cmbMode.Text;
-            cRun.UpdateXML("start.xml", "SETTINGS", "Ad", "DisplayMode", cmbMode.Text.ToString());
-            cRun.UpdateXML("configAd.xml", "CONFIG", "DisplayMode", "displayMode", cmbMode.Text.ToString());
-            ModeDisplay(cmbMode.Text.ToString());
+            cRun.UpdateXML("start.xml", "SETTINGS", "Ad", "DisplayMode", cmbMode.Text);
+            cRun.UpdateXML("configAd.xml", "CONFIG", "DisplayMode", "displayMode", cmbMode.Text);
+            ModeDisplay(cmbMode.Text);
         }
 
         private void cmdVolumeIO_Click(object sender, EventArgs e)

@@ -1032,10 +1032,10 @@ namespace waterBoard7.forms
 
         private void cmbMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text.ToString());
+            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text);
             btnCombo.Text = cmbMode.Text;
 
-            cG.sMediaDisplayMode = cmbMode.Text.ToString();
+            cG.sMediaDisplayMode = cmbMode.Text;
 
             // The chosen display mode is stored so the next start restores it.
             cRun.UpdateXML("start.xml", "SETTINGS", "MEDIAPLAYER", "DisplayMode", cmbMode.Text);

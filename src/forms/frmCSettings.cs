@@ -836,8 +836,7 @@ namespace waterBoard7.forms
             {
                 return false;
             }
-            string[] array2 = array;
-            foreach (string s in array2)
+            foreach (string s in array)
             {
                 if (!int.TryParse(s, out var _))
                 {

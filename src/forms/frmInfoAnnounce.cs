@@ -479,13 +479,13 @@ namespace waterBoard7.forms
         private void cmbMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The main form may not exist yet when the selection first changes.
-            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text.ToString());
+            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text);
 
             // This must run before LoadGrid below, which reads the colour section from
             // btnCombo.Text.
             btnCombo.Text = cmbMode.Text;
             pConfig.Visible = false;
-            cG.sMediaDisplayMode = cmbMode.Text.ToString();
+            cG.sMediaDisplayMode = cmbMode.Text;
             cRun.UpdateXML("config.xml", "CONFIG", "ANNOUNCE", "DisplayMode", cmbMode.Text);
             // Standart has no style settings, so the config panel stays hidden and the grid is not
             // reloaded.

@@ -506,7 +506,7 @@ namespace waterBoard7.forms
                 btnJS.Visible = true;
                 // Keeps only digits and '+', so "Minute 45+2" becomes "45+2" for the timeline. An
                 // empty minute box gives an empty minute.
-                string sEventMinute = new string(((string)array[6]).Where(c => char.IsDigit(c) || c == '+').ToArray());
+                string sEventMinute = new string(array[6].Where(c => char.IsDigit(c) || c == '+').ToArray());
                 string sEvent = string.Empty;
                 // An own goal is credited to the side opposite sTeam, matching the team name and
                 // logo put in the overlay above.
@@ -594,7 +594,7 @@ namespace waterBoard7.forms
                 if (!File.Exists(array[11])) array[11] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
                 cG.f_MAIN.ReWriteHTML4Goal(null, array);
                 btnJS.Visible = true;
-                string sEventMinute = new string(((string)array[6]).Where(c => char.IsDigit(c) || c == '+').ToArray());
+                string sEventMinute = new string(array[6].Where(c => char.IsDigit(c) || c == '+').ToArray());
                 string sEvent = string.Empty;
                 string sTeamEvent = sTeam;
                 switch (sGoalType)

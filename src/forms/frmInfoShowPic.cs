@@ -689,9 +689,9 @@ namespace waterBoard7.forms
         /// </summary>
         private void cmbMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text.ToString());
+            if (cG.f_MAIN != null) cG.f_MAIN.ModeDisplay(cmbMode.Text);
             btnCombo.Text = cmbMode.Text;
-            cG.sMediaDisplayMode = cmbMode.Text.ToString();
+            cG.sMediaDisplayMode = cmbMode.Text;
             cRun.UpdateXML("start.xml", "SETTINGS", "MEDIAPLAYER", "DisplayMode", cmbMode.Text);
         }
 

@@ -534,9 +534,9 @@ namespace waterBoard7.forms
             // a tag.
             if (sDOM != null)                   // DOM değişti mi ?
             {
-                mCss += @"#" + sDOM.ToString() + "{border:1px dotted red !important;}";
-                mCss += @"." + sDOM.ToString() + "{border:1px dotted red !important;}";
-                mCss += @"" + sDOM.ToString() + "{border:1px dotted red !important;}";
+                mCss += @"#" + sDOM + "{border:1px dotted red !important;}";
+                mCss += @"." + sDOM + "{border:1px dotted red !important;}";
+                mCss += @"" + sDOM + "{border:1px dotted red !important;}";
             }
             mCss += "</style>";
 

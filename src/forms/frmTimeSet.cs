@@ -489,10 +489,10 @@ namespace waterBoard7.forms
                 periodEl.SetElementValue("UseTimeout", cG.bTO);
                 periodEl.SetElementValue("ShotClock", cG.iSC);
                 periodEl.SetElementValue("UseShotClock", cG.bSC);
-                periodEl.SetElementValue("P1Text", this.tbP11.Text.ToString());
-                periodEl.SetElementValue("P2Text", this.tbP21.Text.ToString());
-                periodEl.SetElementValue("P3Text", this.tbP31.Text.ToString());
-                periodEl.SetElementValue("P4Text", this.tbP41.Text.ToString());
+                periodEl.SetElementValue("P1Text", this.tbP11.Text);
+                periodEl.SetElementValue("P2Text", this.tbP21.Text);
+                periodEl.SetElementValue("P3Text", this.tbP31.Text);
+                periodEl.SetElementValue("P4Text", this.tbP41.Text);
             }
 
             xdoc.Save(@"start.xml");

@@ -170,7 +170,7 @@ namespace waterBoard7.forms
 
             // The sender must be a Button, and it is matched by control name. Renaming btnC01 to
             // btnC03 in the designer silently stops selection.
-            string sName = ((Button)sender).Name.ToString();
+            string sName = ((Button)sender).Name;
 
             switch (sName)
             {
@@ -445,7 +445,7 @@ namespace waterBoard7.forms
             cmbPlayers.Text = string.Empty;
 
 
-            string name = ((PictureBox)sender).Name.ToString();
+            string name = ((PictureBox)sender).Name;
             // Any sender other than picLogoHome counts as Guest.
             sTeam = (name == "picLogoHome" ? "Home" : "Guest");
             lblHome.ForeColor = (sTeam == "Home" ? System.Drawing.Color.Aqua : System.Drawing.Color.DarkGray);

@@ -993,7 +993,7 @@ namespace waterBoard7.forms
             btnCombo.Text = cmbMode.Text;
             cRun.UpdateXML("start.xml", "SETTINGS", "CK", "DisplayMode", cmbMode.Text);
             cRun.UpdateXML("configCK.xml", "CONFIG", "DisplayMode", "displayMode", cmbMode.Text);
-            ModeDisplay(cmbMode.Text.ToString());
+            ModeDisplay(cmbMode.Text);
         }
 
         private void cmdVolumeIO_Click(object sender, EventArgs e)
