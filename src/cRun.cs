@@ -402,17 +402,17 @@ namespace waterBoard7
         }
 
         /// <summary>
-        /// Copies a design folder with its subfolders, overwriting. flag false: currentDir →
-        /// storageDir (keeps the active board's state); flag true: storageDir → currentDir
+        /// Copies a design folder with its subfolders, overwriting. bApplyStored false: currentDir →
+        /// storageDir (keeps the active board's state); bApplyStored true: storageDir → currentDir
         /// (applies a stored design). A file that can't be copied, e.g. one held open by a
         /// board, is skipped.
         /// </summary>
-        public static void CopyCurrent(string currentDir, string storageDir, bool flag)
+        public static void CopyCurrent(string currentDir, string storageDir, bool bApplyStored)
         {
             try
             {
-                string sSource = NormalizePath(flag ? storageDir : currentDir);
-                string sTarget = NormalizePath(flag ? currentDir : storageDir);
+                string sSource = NormalizePath(bApplyStored ? storageDir : currentDir);
+                string sTarget = NormalizePath(bApplyStored ? currentDir : storageDir);
                 if (!Directory.Exists(sSource)) return;
                 CopyFolder(sSource, sTarget);
             }

@@ -173,8 +173,8 @@ namespace waterBoard7
                     {
                         case "GET":
                             sRes = ConvertToXml(runVal);
-                            Byte[] byteCount = System.Text.Encoding.UTF8.GetBytes(sRes);
-                            sRes = sUTF8Header + $"Content-Length: {byteCount.Length}\r\n\r\n" + sRes;
+                            Byte[] responseBytes = System.Text.Encoding.UTF8.GetBytes(sRes);
+                            sRes = sUTF8Header + $"Content-Length: {responseBytes.Length}\r\n\r\n" + sRes;
                             return sRes;
                         case "match":
                             return $"{sHTTPHeader}<html>!match</html>";

@@ -26,9 +26,9 @@ namespace waterBoard7
             string tempTemplatePath = string.Empty;
             string dynamicCSS = string.Empty;
             string htmlContent = string.Empty;
-            string strftClubNameWef = string.Empty;
-            string logoFileFt = string.Empty;
-            string strLogoFileFt = string.Empty;
+            string sFtHtml = string.Empty;
+            string sLogoHome = string.Empty;
+            string sLogoGuest = string.Empty;
 
             // Stop any running media and hide the media board first, so the HTML page is not
             // covered by the media board or heard over it.
@@ -52,24 +52,24 @@ namespace waterBoard7
             {
                 // The configured home logo is used only if the file exists. Otherwise Blank.png
                 // fills the cell, so the footer always has both logo cells and keeps its layout.
-                logoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")) + "'></img>";
+                sLogoHome = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")) + "'></img>";
             }
             else
             {
                 // The forward slashes are turned into the platform separator before the path goes
                 // to File2Uri, so the path is in one consistent form.
-                logoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
+                sLogoHome = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
             }
             // LogoFile Footer
             if (File.Exists(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")))
             {
                 // Same rule as for the home logo: fall back to Blank.png when the guest logo file
                 // is missing.
-                strLogoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")) + "'></img>";
+                sLogoGuest = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")) + "'></img>";
             }
             else
             {
-                strLogoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
+                sLogoGuest = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
             }
 
             // dynamic values
@@ -80,7 +80,7 @@ namespace waterBoard7
 
             //Values
             htmlContent = "";
-            strftClubNameWef = "";
+            sFtHtml = "";
             dynamicCSS += "<style>";
             dynamicCSS += "html {padding: 0; margin: 0; height: 100%; width: 100%;}";
             dynamicCSS += "body{background-color:transparent;margin: 0px; padding: 0px; width:100%;height:100%; overflow: hidden; position: relative;}";
@@ -96,15 +96,15 @@ namespace waterBoard7
             }
             dynamicCSS += "</style>";
             //ContentFooter
-            strftClubNameWef += "<table id='tableFT' class='table' style='width:100%;border-collapse: collapse;'><tr>";
+            sFtHtml += "<table id='tableFT' class='table' style='width:100%;border-collapse: collapse;'><tr>";
             // Footer order is home logo, home name, score, guest name, guest logo. The score cell
             // reads as "home - guest", for example "3 - 1".
-            strftClubNameWef += "<td class='pos_ftLogo'>" + logoFileFt + "</td>";
-            strftClubNameWef += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Home") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftScore'><span class='ftScore'>" + GetTeamScore("Home") + " - " + GetTeamScore("Guest") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Guest") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftLogo'>" + strLogoFileFt + "</td>";
-            strftClubNameWef += "</tr></table>";
+            sFtHtml += "<td class='pos_ftLogo'>" + sLogoHome + "</td>";
+            sFtHtml += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Home") + "</span></td>";
+            sFtHtml += "<td class='pos_ftScore'><span class='ftScore'>" + GetTeamScore("Home") + " - " + GetTeamScore("Guest") + "</span></td>";
+            sFtHtml += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Guest") + "</span></td>";
+            sFtHtml += "<td class='pos_ftLogo'>" + sLogoGuest + "</td>";
+            sFtHtml += "</tr></table>";
 
             //Content
             //HomeEvents
@@ -202,7 +202,7 @@ namespace waterBoard7
             //Css
             htmlText = htmlText.Replace("<style></style>", dynamicCSS);
             //Footer
-            htmlText = htmlText.Replace("@ftHtml", strftClubNameWef);
+            htmlText = htmlText.Replace("@ftHtml", sFtHtml);
             //Content
             htmlText = htmlText.Replace("@historyHtml", htmlContent);
 
@@ -227,9 +227,9 @@ namespace waterBoard7
             string tempTemplatePath = string.Empty;
             string dynamicCSS = string.Empty;
             string htmlContent = string.Empty;
-            string strftClubNameWef = string.Empty;
-            string logoFileFt = string.Empty;
-            string strLogoFileFt = string.Empty;
+            string sFtHtml = string.Empty;
+            string sLogoHome = string.Empty;
+            string sLogoGuest = string.Empty;
 
             // Stop the media and hide the media board before the page is shown, for the same
             // reason as on the history page.
@@ -250,20 +250,20 @@ namespace waterBoard7
             // LogoFile Footer
             if (File.Exists(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")))
             {
-                logoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")) + "'></img>";
+                sLogoHome = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")) + "'></img>";
             }
             else
             {
-                logoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
+                sLogoHome = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
             }
             // LogoFile Footer
             if (File.Exists(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")))
             {
-                strLogoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")) + "'></img>";
+                sLogoGuest = "<img class='imgftLogo' src='" + cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoGuest")) + "'></img>";
             }
             else
             {
-                strLogoFileFt = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
+                sLogoGuest = "<img class='imgftLogo' src='" + cRun.File2Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png").Replace('/', Path.DirectorySeparatorChar)) + "'></img>";
             }
 
             //Read text template
@@ -272,7 +272,7 @@ namespace waterBoard7
             //Values
             htmlContent = "";
             // Start the footer string empty, because it is built up by appending.
-            strftClubNameWef = "";
+            sFtHtml = "";
             dynamicCSS += "<style>";
             dynamicCSS += "html {padding: 0; margin: 0; height: 100%; width: 100%;}";
             dynamicCSS += "body{background-color:transparent;margin: 0px; padding: 0px; width:100%;height:100%; overflow: hidden; position: relative;}";
@@ -284,13 +284,13 @@ namespace waterBoard7
             }
             dynamicCSS += "</style>";
             //ContentFooter
-            strftClubNameWef += "<table id='tableFT' class='table' style='width:100%;border-collapse: collapse;'><tr>";
-            strftClubNameWef += "<td class='pos_ftLogo'>" + logoFileFt + "</td>";
-            strftClubNameWef += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Home") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftScore'><span class='ftScore'>" + GetTeamScore("Home") + " - " + GetTeamScore("Guest") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Guest") + "</span></td>";
-            strftClubNameWef += "<td class='pos_ftLogo'>" + strLogoFileFt + "</td>";
-            strftClubNameWef += "</tr></table>";
+            sFtHtml += "<table id='tableFT' class='table' style='width:100%;border-collapse: collapse;'><tr>";
+            sFtHtml += "<td class='pos_ftLogo'>" + sLogoHome + "</td>";
+            sFtHtml += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Home") + "</span></td>";
+            sFtHtml += "<td class='pos_ftScore'><span class='ftScore'>" + GetTeamScore("Home") + " - " + GetTeamScore("Guest") + "</span></td>";
+            sFtHtml += "<td class='pos_ftTeam'><span class='ftTeam'>" + GetTeamName("Guest") + "</span></td>";
+            sFtHtml += "<td class='pos_ftLogo'>" + sLogoGuest + "</td>";
+            sFtHtml += "</tr></table>";
 
             //Content
             //HomeEvents
@@ -311,7 +311,7 @@ namespace waterBoard7
             //Css
             htmlText = htmlText.Replace("<style></style>", dynamicCSS);
             //Footer
-            htmlText = htmlText.Replace("@ftHtml", strftClubNameWef);
+            htmlText = htmlText.Replace("@ftHtml", sFtHtml);
             //Content
             htmlText = htmlText.Replace("@penaltyHtml", htmlContent);
 
@@ -336,11 +336,11 @@ namespace waterBoard7
         {
             string tempTemplatePath = string.Empty;
             string dynamicCSS = string.Empty;
-            string Filebackvideo = string.Empty;
-            string strWefStyle = string.Empty;
-            string strWefScript = string.Empty;
-            string strWefHtml = string.Empty;
-            string strWefStartScript = string.Empty;
+            string sBackVideoFile = string.Empty;
+            string sBannerStyle = string.Empty;
+            string sBannerScript = string.Empty;
+            string sBannerHtml = string.Empty;
+            string sBannerStartScript = string.Empty;
             
             // Stop the media first, so that the banner's own background video is the only one
             // playing.
@@ -359,13 +359,13 @@ namespace waterBoard7
             switch (sParameters[3])
             {
                 case "SelectedFile":
-                    Filebackvideo= cRun.ReadXML("config.xml", "CONFIG", "BACK", "BannerPath");
+                    sBackVideoFile= cRun.ReadXML("config.xml", "CONFIG", "BACK", "BannerPath");
                     break;
                 case "Color.Black":
-                    Filebackvideo = string.Empty;
+                    sBackVideoFile = string.Empty;
                     break;
                 default:
-                    Filebackvideo= cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "BackVideoFile"));
+                    sBackVideoFile= cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "BackVideoFile"));
                     break;
             }
             
@@ -400,32 +400,32 @@ namespace waterBoard7
             // clock, and no timer style or script is loaded.
             if (String.Equals(sParameters[6], "true", StringComparison.OrdinalIgnoreCase))
             {
-                strWefStyle = string.Empty;
-                strWefScript = string.Empty; 
+                sBannerStyle = string.Empty;
+                sBannerScript = string.Empty; 
                 // Line breaks in the text become <br> so that they survive in HTML.
-                strWefHtml = "<span id='txt_infoTextMaster'>"+sParameters[4].Replace(Environment.NewLine, "<br>") +"</span>";
-                strWefStartScript = string.Empty;
+                sBannerHtml = "<span id='txt_infoTextMaster'>"+sParameters[4].Replace(Environment.NewLine, "<br>") +"</span>";
+                sBannerStartScript = string.Empty;
             }
             else
             {
-                strWefStyle = "<link href='Banner/Timer.css' rel='stylesheet' />";
+                sBannerStyle = "<link href='Banner/Timer.css' rel='stylesheet' />";
                 // The timer markup comes from Banner\Timer.txt next to the template and is
                 // inserted as it stands.
-                strWefHtml = File.ReadAllText(Path.GetDirectoryName(fileTemplatePath) + "\\Banner\\Timer.txt");
+                sBannerHtml = File.ReadAllText(Path.GetDirectoryName(fileTemplatePath) + "\\Banner\\Timer.txt");
                 // A zero value, either "00:00" or "00:00:00", means show the system clock. Any
                 // other value starts a countdown from that value.
                 if (sParameters[4] == "00:00" || sParameters[4] == "00:00:00")
                 {
-                    strWefScript = "<script src='Banner/SystemClock.js' charset='UTF-8'></script>";
+                    sBannerScript = "<script src='Banner/SystemClock.js' charset='UTF-8'></script>";
                     // [5] is passed to the script as a boolean. Only "true", in any case, gives
                     // true.
                     if (String.Equals(sParameters[5], "true", StringComparison.OrdinalIgnoreCase))
                     {
-                        strWefStartScript = "runSystemClock(true);";
+                        sBannerStartScript = "runSystemClock(true);";
                     }
                     else
                     {
-                        strWefStartScript = "runSystemClock(false);";
+                        sBannerStartScript = "runSystemClock(false);";
                     }
                         
 
@@ -434,14 +434,14 @@ namespace waterBoard7
                 {
                     // The countdown start value is inserted inside single quotes in the script
                     // call.
-                    strWefScript = "<script src='Banner/CountDown.js' charset='UTF-8'></script>";
+                    sBannerScript = "<script src='Banner/CountDown.js' charset='UTF-8'></script>";
                     if (String.Equals(sParameters[5], "true", StringComparison.OrdinalIgnoreCase))
                     {
-                        strWefStartScript = "initTimer('" + sParameters[4] + "', true);";
+                        sBannerStartScript = "initTimer('" + sParameters[4] + "', true);";
                     }
                     else
                     {
-                        strWefStartScript = "initTimer('" + sParameters[4] + "', false);";
+                        sBannerStartScript = "initTimer('" + sParameters[4] + "', false);";
                     }
                         
                 }
@@ -460,16 +460,16 @@ namespace waterBoard7
             htmlText = htmlText.Replace("<img id='img_logoGuest'></img>", "<img id='img_logoGuest' src='" + cRun.File2Uri(GetTeamLogo("Guest")) + "'></img>");
             htmlText = htmlText.Replace("<img id='img_logoHomeGhost'></img>", "<img id='img_logoHomeGhost' src='" + cRun.File2Uri(GetTeamLogo("Home")) + "'></img>");
             htmlText = htmlText.Replace("<img id='img_logoGuestGhost'></img>", "<img id='img_logoGuestGhost' src='" + cRun.File2Uri(GetTeamLogo("Guest")) + "'></img>");
-            //Wef
-            htmlText = htmlText.Replace("@style", strWefStyle);
+            // The banner parts: style, script, html and start script
+            htmlText = htmlText.Replace("@style", sBannerStyle);
             // The placeholders are replaced in this order, and "@startscript" comes last. Because
             // "@script" is its tail, "@startscript" would already have been changed into "@start"
             // plus the script tag, so the last replacement no longer finds it.
-            htmlText = htmlText.Replace("@script", strWefScript);
-            htmlText = htmlText.Replace("@html", strWefHtml);
-            htmlText = htmlText.Replace("@startscript", strWefStartScript);
+            htmlText = htmlText.Replace("@script", sBannerScript);
+            htmlText = htmlText.Replace("@html", sBannerHtml);
+            htmlText = htmlText.Replace("@startscript", sBannerStartScript);
             //Video
-            htmlText = htmlText.Replace("<video id='back_layer_video'></video>", "<video id='back_layer_video' preload width = '800' height='450' autoplay loop muted><source id='mp4' src='" + Filebackvideo + "' type='video/mp4'></video>");
+            htmlText = htmlText.Replace("<video id='back_layer_video'></video>", "<video id='back_layer_video' preload width = '800' height='450' autoplay loop muted><source id='mp4' src='" + sBackVideoFile + "' type='video/mp4'></video>");
             
             //write new file
             using (StreamWriter sw = new StreamWriter(renderTemplatePath))

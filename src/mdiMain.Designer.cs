@@ -373,7 +373,7 @@ namespace waterBoard7
       this.btnMenu01.TabIndex = 12;
       this.btnMenu01.Text = "02";
       this.btnMenu01.UseVisualStyleBackColor = false;
-      this.btnMenu01.Click += new System.EventHandler(this.btnPlayer01_Click);
+      this.btnMenu01.Click += new System.EventHandler(this.btnMenu01_Click);
       // 
       // btnMenu00
       // 

@@ -56,7 +56,7 @@ namespace waterBoard7
 
             // The .txt file is the HTML template. The filled result is written to the .html file
             // with the same name, and that file is then loaded.
-            string cssFile = newfileName.Replace("xml", "txt");
+            string sTemplateFile = newfileName.Replace("xml", "txt");
             string htmlFile = newfileName.Replace("xml", "html");
             string class_Even = string.Empty;
             // A missing logo file falls back to Blank.png, so the cell and the ghost element still
@@ -86,7 +86,7 @@ namespace waterBoard7
             }
 
             // Read .txt file
-            string htmlContent = File.ReadAllText(cssFile);
+            string htmlContent = File.ReadAllText(sTemplateFile);
 
             // These strings are rebuilt from scratch on every call, so nothing carries over from
             // the previous page.
@@ -251,7 +251,7 @@ namespace waterBoard7
             //background Video
             sBackVideoFile = cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "BackVideoFile"));
 
-            string cssFile = newfileName.Replace("xml", "txt");
+            string sTemplateFile = newfileName.Replace("xml", "txt");
             string htmlFile = newfileName.Replace("xml", "html");
             if (File.Exists(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "LogoHome")))
             {
@@ -277,7 +277,7 @@ namespace waterBoard7
             }
 
             // Read .txt file
-            string htmlContent = File.ReadAllText(cssFile);
+            string htmlContent = File.ReadAllText(sTemplateFile);
 
             sFtHtml = "";
             sCss += "<style>";
@@ -406,9 +406,9 @@ namespace waterBoard7
             sBackVideoFile = cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "BackVideoFile"));
 
             // Read .txt file
-            string cssFile = newfileName.Replace("xml", "txt");
+            string sTemplateFile = newfileName.Replace("xml", "txt");
             string htmlFile = newfileName.Replace("xml", "html");
-            string htmlContent = File.ReadAllText(cssFile);
+            string htmlContent = File.ReadAllText(sTemplateFile);
 
             sStandingsHtml = "";
             sCss += "<style>";
@@ -503,9 +503,9 @@ namespace waterBoard7
             sBackVideoFile = cRun.File2Uri(cRun.ReadXML("start.xml", "SETTINGS", "BOARD", "BackVideoFile"));
 
             // Read .txt file
-            string cssFile = newfileName.Replace("xml", "txt");
+            string sTemplateFile = newfileName.Replace("xml", "txt");
             string htmlFile = newfileName.Replace("xml", "html");
-            string htmlContent = File.ReadAllText(cssFile);
+            string htmlContent = File.ReadAllText(sTemplateFile);
 
             sResultsHtml = "";
             sCss += "<style>";

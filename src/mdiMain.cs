@@ -38,7 +38,7 @@ namespace waterBoard7
         private StickyWindow stickyWindow;
         private bool bMouseIsDown = false;
         private bool bRemoveObjectRedBorder = false;
-        private Point bMouseIsDownLoc;
+        private Point pMouseDownLoc;
         private string sSettingsText;
         private string mediaSource;
         private ToolTip toolTip;
@@ -193,10 +193,10 @@ namespace waterBoard7
             timer.Elapsed += async (sender, e) => await HandleTimerTickAsync();
             timer.Start();
 
-            string bEnabledRemote = cRun.ReadXML("start.xml", "SETTINGS", "REMOTE", "Open");
+            string sRemoteOpen = cRun.ReadXML("start.xml", "SETTINGS", "REMOTE", "Open");
             // The server starts only when the value parses as a boolean true, in any case, such as
             // "True". A missing value, "1" or "yes" leaves it off.
-            if (bool.TryParse(bEnabledRemote, out bool IsEnabled) && IsEnabled)
+            if (bool.TryParse(sRemoteOpen, out bool IsEnabled) && IsEnabled)
             {
                 cG.UserAPI.StartServer();
             }
@@ -627,7 +627,7 @@ namespace waterBoard7
                 if (!this.bMouseIsDown)
                 {
                     this.bMouseIsDown = true;
-                    this.bMouseIsDownLoc = new Point(e.X, e.Y);
+                    this.pMouseDownLoc = new Point(e.X, e.Y);
                 }
                 // Capture is released from the title control, and a left-button-down on the
                 // caption is faked. Windows then drags the borderless window as if its real title
@@ -756,7 +756,7 @@ namespace waterBoard7
                 this.Invoke(new Action(MediaPlayerClick));
             }
             else
-                btnPlayer01_Click(null, null);
+                btnMenu01_Click(null, null);
         }
         private void btnMenu00_Click(object sender, EventArgs e)
         {
@@ -791,7 +791,7 @@ namespace waterBoard7
                 f_CPanel.ShowForm();
             }
         }
-        private void btnPlayer01_Click(object sender, EventArgs e)
+        private void btnMenu01_Click(object sender, EventArgs e)
         {
             MenusRoyalBlue();
             // When the last media source was frmInfoShowPic, the main display is restored before

@@ -90,7 +90,7 @@ namespace waterBoard7.Tests
         }
 
         [Fact]
-        public void CopyCurrent_FlagTrueAppliesTheStoredFolderToCurrent()
+        public void CopyCurrent_ApplyStoredCopiesTheStoredFolderToCurrent()
         {
             Directory.CreateDirectory("common/vizrt/storage/CK/G1/Banner");
             File.WriteAllText("common/vizrt/storage/CK/G1/CK_Game.xml", "<new/>");

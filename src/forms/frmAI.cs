@@ -129,42 +129,42 @@ namespace waterBoard7.forms
                 //--------------------------------------------------
                 string pipeExePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common", "gpt", "pipeGPT.exe");
 
-                string iAR1 = "GPT1";
-                string iAR2 = cmb02.Text.Trim();
-                string iAR3 = cmb03.Text.Trim();
-                string iAR4 = cRun.Val(cmb04.Text).ToString();
+                string sService = "GPT1";
+                string sCountry = cmb02.Text.Trim();
+                string sLeague = cmb03.Text.Trim();
+                string sTimeout = cRun.Val(cmb04.Text).ToString();
 
                 // Only svr_03 gives "GPT3"; every other source is sent and saved as "GPT1".
                 switch (sAlgo)
                 {
                     case "common/xml/svr_03.xml":
-                        iAR1 = "GPT3";
+                        sService = "GPT3";
                         break;
                     case "common/xml/svr_02.xml":
-                        iAR1 = "GPT1";
+                        sService = "GPT1";
                         break;
                     case "common/xml/svr_01.xml":
-                        iAR1 = "GPT1";
+                        sService = "GPT1";
                         break;
                     default:
-                        iAR1 = "GPT1";
+                        sService = "GPT1";
                         break;
                 }
 
                 // A timeout that Val reads as 0 is sent as 5, the smallest listed choice.
-                if(iAR4 == "0")
-                    iAR4 = "5";
+                if(sTimeout == "0")
+                    sTimeout = "5";
 
                 // Each value is wrapped in quotes with inner quotes escaped, so a league named A
                 // "B" arrives as the single argument "A \"B\"".
-                string arguments = $"\"{iAR1}\" \"{iAR2.Replace("\"", "\\\"")}\" \"{iAR3.Replace("\"", "\\\"")}\" \"{iAR4}\"";
+                string arguments = $"\"{sService}\" \"{sCountry.Replace("\"", "\\\"")}\" \"{sLeague.Replace("\"", "\\\"")}\" \"{sTimeout}\"";
 
                 // Settings are saved before the launch, so they persist even when the helper fails
                 // to start.
-                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_00", iAR1);
-                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_01", iAR2);
-                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_02", iAR3);
-                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_03", iAR4);
+                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_00", sService);
+                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_01", sCountry);
+                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_02", sLeague);
+                cRun.UpdateXML("config.xml", "CONFIG", "AI", "Param_03", sTimeout);
 
                 // Starting off the UI thread keeps the form responsive. The log line below prints
                 // whether or not the start succeeded.

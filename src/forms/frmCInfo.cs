@@ -517,10 +517,10 @@ namespace waterBoard7.forms
 
         private void SelectTeamColor(object sender, EventArgs e)
         {
-            var b1 = (Button)sender;
-            var s1 = System.Drawing.ColorTranslator.ToHtml(b1.BackColor);
-            var s2 = frmSelectColor.ShowColorPickerDialog(s1);
-            if (!string.IsNullOrEmpty(s2)) b1.BackColor = System.Drawing.ColorTranslator.FromHtml(s2);
+            var btnColor = (Button)sender;
+            var sOldColor = System.Drawing.ColorTranslator.ToHtml(btnColor.BackColor);
+            var sNewColor = frmSelectColor.ShowColorPickerDialog(sOldColor);
+            if (!string.IsNullOrEmpty(sNewColor)) btnColor.BackColor = System.Drawing.ColorTranslator.FromHtml(sNewColor);
             // All four colours are written on every click, including when the picker returns empty
             // and the clicked colour is left as it was. The key names must match the ones read in
             // the constructor.

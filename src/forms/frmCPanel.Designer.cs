@@ -12,7 +12,7 @@ namespace waterBoard7.forms
         private System.Windows.Forms.Label lblTitle04;
         private System.Windows.Forms.Button btnVolIO;
         private System.Windows.Forms.Button btnDDLOpenHome;
-        private System.Windows.Forms.Button btnDDLGuestHome;
+        private System.Windows.Forms.Button btnDDLOpenGuest;
         private System.Windows.Forms.Button btnPeriod03;
         private System.Windows.Forms.Button btnPeriod02;
         private System.Windows.Forms.Panel pHideTO;

@@ -23,7 +23,7 @@ namespace waterBoard7.forms
             this.lblTitle04 = new System.Windows.Forms.Label();
             this.btnVolIO = new System.Windows.Forms.Button();
             this.btnDDLOpenHome = new System.Windows.Forms.Button();
-            this.btnDDLGuestHome = new System.Windows.Forms.Button();
+            this.btnDDLOpenGuest = new System.Windows.Forms.Button();
             this.btnPeriod03 = new System.Windows.Forms.Button();
             this.btnPeriod02 = new System.Windows.Forms.Button();
             this.pHideTO = new System.Windows.Forms.Panel();
@@ -139,7 +139,7 @@ namespace waterBoard7.forms
             this.pCenterForm.Controls.Add(this.lblTitle04);
             this.pCenterForm.Controls.Add(this.btnVolIO);
             this.pCenterForm.Controls.Add(this.btnDDLOpenHome);
-            this.pCenterForm.Controls.Add(this.btnDDLGuestHome);
+            this.pCenterForm.Controls.Add(this.btnDDLOpenGuest);
             this.pCenterForm.Controls.Add(this.btnPeriod03);
             this.pCenterForm.Controls.Add(this.btnPeriod02);
             this.pCenterForm.Controls.Add(this.pHideTO);
@@ -283,24 +283,24 @@ namespace waterBoard7.forms
             this.btnDDLOpenHome.UseVisualStyleBackColor = false;
             this.btnDDLOpenHome.Click += new System.EventHandler(this.btnDDLOpenHome_Click);
             // 
-            // btnDDLGuestHome
+            // btnDDLOpenGuest
             // 
-            this.btnDDLGuestHome.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(55)))), ((int)(((byte)(55)))));
-            this.btnDDLGuestHome.BackgroundImage = global::waterBoard7.Properties.Resources.ExpandDown_16x;
-            this.btnDDLGuestHome.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btnDDLGuestHome.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnDDLGuestHome.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(37)))), ((int)(((byte)(37)))), ((int)(((byte)(37)))));
-            this.btnDDLGuestHome.FlatAppearance.BorderSize = 0;
-            this.btnDDLGuestHome.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnDDLGuestHome.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnDDLGuestHome.ForeColor = System.Drawing.Color.White;
-            this.btnDDLGuestHome.Location = new System.Drawing.Point(378, 277);
-            this.btnDDLGuestHome.Name = "btnDDLGuestHome";
-            this.btnDDLGuestHome.Padding = new System.Windows.Forms.Padding(0, 0, 0, 2);
-            this.btnDDLGuestHome.Size = new System.Drawing.Size(38, 24);
-            this.btnDDLGuestHome.TabIndex = 115;
-            this.btnDDLGuestHome.UseVisualStyleBackColor = false;
-            this.btnDDLGuestHome.Click += new System.EventHandler(this.btnDDLGuestHome_Click);
+            this.btnDDLOpenGuest.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(55)))), ((int)(((byte)(55)))));
+            this.btnDDLOpenGuest.BackgroundImage = global::waterBoard7.Properties.Resources.ExpandDown_16x;
+            this.btnDDLOpenGuest.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnDDLOpenGuest.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnDDLOpenGuest.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(37)))), ((int)(((byte)(37)))), ((int)(((byte)(37)))));
+            this.btnDDLOpenGuest.FlatAppearance.BorderSize = 0;
+            this.btnDDLOpenGuest.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDDLOpenGuest.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDDLOpenGuest.ForeColor = System.Drawing.Color.White;
+            this.btnDDLOpenGuest.Location = new System.Drawing.Point(378, 277);
+            this.btnDDLOpenGuest.Name = "btnDDLOpenGuest";
+            this.btnDDLOpenGuest.Padding = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.btnDDLOpenGuest.Size = new System.Drawing.Size(38, 24);
+            this.btnDDLOpenGuest.TabIndex = 115;
+            this.btnDDLOpenGuest.UseVisualStyleBackColor = false;
+            this.btnDDLOpenGuest.Click += new System.EventHandler(this.btnDDLOpenGuest_Click);
             // 
             // btnPeriod03
             // 

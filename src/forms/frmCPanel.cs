@@ -690,7 +690,7 @@ namespace waterBoard7.forms
             cmbHomePenalty.DroppedDown = true;
             
         }
-        private void btnDDLGuestHome_Click(object sender, EventArgs e)
+        private void btnDDLOpenGuest_Click(object sender, EventArgs e)
         {
             cmbGuestPenalty.DroppedDown = true;
           

@@ -738,11 +738,11 @@ namespace waterBoard7.forms
                         cG.iImageDuration = (int)cRun.Val(this.dgvProp.Rows[9].Cells["colValue"].Value.ToString());
                         break;
                     case 10:
-                        string val2 = dgvProp.Rows[10].Cells["colValue"].Value?.ToString().Trim();
+                        string sEndPenalty = dgvProp.Rows[10].Cells["colValue"].Value?.ToString().Trim();
                         // Only "0" and "1" are accepted. Anything else, including blank, becomes 1
                         // both in cG and in the cell.
-                        cG.iEndPenaltyOnGoal = (val2 == "0" || val2 == "1") ? int.Parse(val2) : 1;
-                        if (val2 != "0" && val2 != "1") dgvProp.Rows[10].Cells["colValue"].Value = 1;
+                        cG.iEndPenaltyOnGoal = (sEndPenalty == "0" || sEndPenalty == "1") ? int.Parse(sEndPenalty) : 1;
+                        if (sEndPenalty != "0" && sEndPenalty != "1") dgvProp.Rows[10].Cells["colValue"].Value = 1;
                         break;
                 }
             }

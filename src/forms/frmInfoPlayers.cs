@@ -285,10 +285,10 @@ namespace waterBoard7.forms
                 // When the pointer is over no row, the index keeps the last row hovered, and the
                 // drop uses that row.
                 targetRowIndex = hitInfo.RowIndex;
-                int yabsol = dgv.GetRowDisplayRectangle(targetRowIndex, true).Bottom;
+                int iRowBottom = dgv.GetRowDisplayRectangle(targetRowIndex, true).Bottom;
                 // picMove belongs to the form, not the grid, so the grid's Y offset is added. The
                 // bar sits at the bottom edge of the hovered row because the drop goes after it.
-                picMove.Location = new Point(picMove.Location.X, dgv.Location.Y + yabsol);
+                picMove.Location = new Point(picMove.Location.X, dgv.Location.Y + iRowBottom);
             }
             pPreview.Visible = false;
             picMove.Visible = true;

@@ -251,7 +251,7 @@ namespace waterBoard7.forms
             this.SetWaterPolo();
         }
 
-        private void SetWaterPolo(bool bGet = true)
+        private void SetWaterPolo(bool bSetDefaults = true)
         {
             this.btnType01.ForeColor = Color.LimeGreen;
             this.btnType02.ForeColor = Color.DimGray;
@@ -288,7 +288,7 @@ namespace waterBoard7.forms
             }
 
             // Set Default Values
-            if (bGet)
+            if (bSetDefaults)
             {
                 this.tbP01.Text = "8";
                 this.tbP02.Text = "8";
@@ -430,11 +430,11 @@ namespace waterBoard7.forms
             }
 
             // Max penalized players (UI shows +1, so subtract 1 to get the output limit)
-            if (int.TryParse(this.tbPen04.Text.Trim().TrimStart('#'), out int pheVal))
+            if (int.TryParse(this.tbPen04.Text.Trim().TrimStart('#'), out int iMaxInPenalty))
             {
                 // For example, a UI value of 3 gives a stored limit of 2. The PenaltyConfig string
                 // keeps the 3 as typed.
-                cG.iPlayersInPenaltyMax = pheVal - 1;
+                cG.iPlayersInPenaltyMax = iMaxInPenalty - 1;
             }
             else
             {

@@ -101,7 +101,7 @@ namespace waterBoard7.forms
                 // Only players before the first Player whose preceding sibling is a Group with Tag
                 // "T" are listed; TakeWhile stops there, and every later player is left out too.
                 // The cutoff runs before sorting, so it follows document order.
-                var xTirm1 = xDoc.Descendants("Player")
+                var players = xDoc.Descendants("Player")
                     .TakeWhile(p =>
                     {
                         var prevElement = p.PreviousNode as XElement;
@@ -116,7 +116,7 @@ namespace waterBoard7.forms
                     })
                     .ToList();
 
-                foreach (var player in xTirm1)
+                foreach (var player in players)
                 {
                     var playerNumber = player.Attribute("Number")?.Value ?? "";
                     var playerName = player.Attribute("Name")?.Value ?? "";
