@@ -13,7 +13,7 @@ namespace waterBoard7.Tests
 {
     /// <summary>
     /// The content screens: capture and camera inputs, URL page, match stats, referees and the
-    /// team database, each through the forms and the main window as the program joins them.
+    /// team database, each through the forms and the main window as the program links them.
     /// </summary>
     [Collection("cwd")]
     public class ContentScreensTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace waterBoard7.Tests
 {
     /// <summary>
-    /// The main window's joins: the Ad/Sp/CK screen, the board tick, the event minute, the
+    /// The main window's links to the screens: the Ad/Sp/CK screen, the board tick, the event minute, the
     /// settings read back at start, and the Banner's clock script.
     /// </summary>
     [Collection("cwd")]

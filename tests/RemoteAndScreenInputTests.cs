@@ -10,11 +10,11 @@ using Xunit;
 namespace waterBoard7.Tests
 {
     /// <summary>
-    /// Jobs whose joins were mended (issue 9): the remote replies and panel, the goal screens'
-    /// player box, the players grid, the language screen and the texts typed into the results, banner and media lists.
+    /// The remote replies and panel, the goal screens' player box, the players grid, the language
+    /// screen and the texts typed into the results, banner and media lists.
     /// </summary>
     [Collection("cwd")]
-    public class JoinsTests
+    public class RemoteAndScreenInputTests
     {
         private static mdiMain Main() => Ui.Main();
 

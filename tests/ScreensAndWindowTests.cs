@@ -12,11 +12,11 @@ using Xunit;
 namespace waterBoard7.Tests
 {
     /// <summary>
-    /// What a run as a user showed broken: the display type's pages, the Stats tabs, the
+    /// The display type's pages, the Stats tabs, the
     /// exclusion grids, the language editor, the title-bar drag and the intro screen.
     /// </summary>
     [Collection("cwd")]
-    public class UserRunTests
+    public class ScreensAndWindowTests
     {
         private static string GamePage() => File.ReadAllText("common/vizrt/current/Game.html");
 

@@ -14,12 +14,12 @@ using Xunit;
 namespace waterBoard7.Tests
 {
     /// <summary>
-    /// One job each, through the program as it joins itself: the panel as mdiMain creates it and
-    /// the screens through their menus' own handlers. A file dialog's choice is handed to the code
+    /// One feature each, through the program as it is put together: the panel as mdiMain creates
+    /// it and the screens through their menus' own handlers. A file dialog's choice is handed to the code
     /// its OK runs; the program's own notices and name box are answered as a user answers them.
     /// </summary>
     [Collection("cwd")]
-    public class JobsTests
+    public class FeatureTests
     {
         const string CUR = "common/vizrt/current/";
 
