@@ -112,11 +112,11 @@ namespace Microsoft.Web.WebView2.Core
         Allow,
     }
 
-    /// <summary>Own values of the stand-in; callers only print it.</summary>
+    /// <summary>The one member of the library's list the stand-in reports, also for a missing file;
+    /// callers only print it.</summary>
     public enum CoreWebView2WebErrorStatus
     {
         Unknown,
-        FileNotFound,
     }
 
     public class CoreWebView2NavigationCompletedEventArgs : EventArgs
@@ -206,7 +206,7 @@ namespace Microsoft.Web.WebView2.Core
             Console.WriteLine(owner.LogName + ": navigate " + uri + (bSuccess ? "" : " (not found)"));
             owner.Repaint();
 
-            var e = new CoreWebView2NavigationCompletedEventArgs(bSuccess, bSuccess ? CoreWebView2WebErrorStatus.Unknown : CoreWebView2WebErrorStatus.FileNotFound);
+            var e = new CoreWebView2NavigationCompletedEventArgs(bSuccess, CoreWebView2WebErrorStatus.Unknown);
             owner.OnUiThread(() =>
             {
                 NavigationCompleted?.Invoke(this, e);
