@@ -178,6 +178,19 @@ namespace waterBoard7.Tests
                 Click(mp, "btnPlaylist00");
                 Click(mp, "btnPlaylist02");
                 Assert.Equal(clips, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colPath"].Value as string));
+
+                // A clip dragged onto the next row is saved in its new place at once.
+                using (var fList = new frmCMediaPlayer())
+                {
+                    fList.Show();
+                    Click(fList, "btnPlaylist02");
+                    var grid = F<DataGridView>(fList, "dgv");
+                    Assert.True(grid.AllowDrop);
+                    fList.GetType().GetField("rowIndexFromMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fList, 0);
+                    Point pt = grid.PointToScreen(grid.GetCellDisplayRectangle(grid.Columns["colFileName"].Index, 1, false).Location + new Size(2, 2));
+                    Call(fList, "dgvPlaylist_DragDrop", grid, new DragEventArgs(new DataObject(grid.Rows[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+                    Assert.Equal(new[] { clips[1], clips[0] }, XDocument.Load("common/data/playList_2.xml").Descendants("Path").Select(e => e.Value));
+                }
                 try
                 {
                     dgv.CurrentCell = dgv.Rows[0].Cells["colFileName"];

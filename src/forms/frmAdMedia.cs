@@ -79,6 +79,8 @@ namespace waterBoard7.forms
 
             // Sütun başlıklarının görünürlüğünü açıyoruz
             dgv.ColumnHeadersVisible = true;
+            // The rows are reordered by dragging them within the grid, as in the sponsors list.
+            dgv.AllowDrop = true;
 
             // Display Mode Values
             cmbMode.Items.Clear();

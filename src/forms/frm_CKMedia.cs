@@ -68,6 +68,8 @@ namespace waterBoard7.forms
             dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgv.ColumnHeadersHeight = 32;
             dgv.ColumnHeadersVisible = true;
+            // The rows are reordered by dragging them within the grid, as in the sponsors list.
+            dgv.AllowDrop = true;
 
             cmbMode.Items.Clear();
             string[] getMode = { "Center", "CoverCenter", "Original", "SizeToFit", "SizeToFitCenter", "Stretch", "ZoomCenter" };
