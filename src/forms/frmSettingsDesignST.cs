@@ -767,15 +767,7 @@ namespace waterBoard7.forms
                         case "Substitution":
                             if (cG.sDisplayType == "CK")
                             {
-                                // ToArray copies the shared array, so the chroma key icon paths
-                                // written to indices 9 to 12 never reach later non-CK previews or
-                                // btnSave.
-                                string[] newParamSubst = sParamSubst.ToArray();
-                                newParamSubst[9] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Events_InOut_64.png");
-                                newParamSubst[10] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsIn_64.png");
-                                newParamSubst[11] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
-                                newParamSubst[12] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsOut_64.png");
-                                if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, newParamSubst);
+                                if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, CKSubstParams());
                             }
                             else
                             {
@@ -1288,6 +1280,21 @@ namespace waterBoard7.forms
             }
         }
 
+        /// <summary>
+        /// The substitution preview's parameters for a CK board: a copy of sParamSubst with the
+        /// chroma key icon paths at indices 9 to 12. ToArray copies the shared array, so those
+        /// paths never reach later non-CK previews or btnSave.
+        /// </summary>
+        private string[] CKSubstParams()
+        {
+            string[] newParamSubst = sParamSubst.ToArray();
+            newParamSubst[9] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Events_InOut_64.png");
+            newParamSubst[10] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsIn_64.png");
+            newParamSubst[11] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
+            newParamSubst[12] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsOut_64.png");
+            return newParamSubst;
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             // Writes the XML and its css before the preview calls below.
@@ -1346,12 +1353,7 @@ namespace waterBoard7.forms
                 case "Substitution":
                     if (cG.sDisplayType == "CK")
                     {
-                        string[] newParamSubst = sParamSubst.ToArray();
-                        newParamSubst[9] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Events_InOut_64.png");
-                        newParamSubst[10] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsIn_64.png");
-                        newParamSubst[11] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/Blank.png");
-                        newParamSubst[12] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "common/images/EventsOut_64.png");
-                        if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, newParamSubst);
+                        if (cG.f_MAIN != null) cG.f_MAIN.CK_ReWriteHTML4Substitution(sActiveXmlId4Save, CKSubstParams());
                     }
                     else
                     {
