@@ -198,6 +198,18 @@ namespace waterBoard7.Tests
                     Assert.True(F<Form>(main, "f_BoardMedia").Visible);
                     Assert.True(Ui.PumpUntil(() => (dgv.Rows[0].Cells["colTimePosition"].Value as string ?? "").StartsWith("00:00:0")),
                         "the first clip's position did not run");
+
+                    // While the list plays, a drag leaves the order, so the played row stays the
+                    // one whose time is shown.
+                    mp.GetType().GetField("rowIndexFromMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mp, 0);
+                    Point ptPlay = dgv.PointToScreen(dgv.GetCellDisplayRectangle(dgv.Columns["colFileName"].Index, 1, false).Location + new Size(2, 2));
+                    Call(mp, "dgvPlaylist_DragDrop", dgv, new DragEventArgs(new DataObject(dgv.Rows[0]), 0, ptPlay.X, ptPlay.Y, DragDropEffects.Move, DragDropEffects.Move));
+                    Assert.Equal(clips, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colPath"].Value as string));
+
+                    // With every file of the list gone, skipping to the next clip ends instead of going
+                    // round the list for ever.
+                    foreach (string sClip in clips) File.Delete(sClip);
+                    mp.PlayerPlaylistNext();
                 }
                 finally
                 {

@@ -85,6 +85,10 @@ namespace waterBoard7.Tests
                     Ui.Click(Ui.Field<Button>(f, "btnOk"));
                 }
                 Assert.Equal(2, cG.iPlayersInPenaltyMax);
+
+                // Without the language file the dialog opens with its own texts.
+                File.Delete("common/xml/lang.xml");
+                using (var f = new frmTimeSet()) f.Show();
             });
         }
     }

@@ -137,6 +137,19 @@ namespace waterBoard7.Tests
                 Assert.Contains("<div class='player-name'>Mike Brown</div>", multi);
                 Assert.DoesNotContain("PlayersIn", multi);
 
+                // A pair added on the screen leaves both lists; opened again, the screen offers
+                // every player once more.
+                var fMulti = new forms.frmInfoSubstMulti();
+                fMulti.ShowForm();
+                var cmbIn = Ui.Field<ComboBox>(fMulti, "cmbPlayersIn");
+                int iPlayers = cmbIn.Items.Count;
+                cmbIn.SelectedIndex = 0;
+                Ui.Field<ComboBox>(fMulti, "cmbPlayersOut").SelectedIndex = 1;
+                Ui.Click(Ui.Field<Button>(fMulti, "btnAdd"));
+                Assert.Equal(iPlayers - 2, cmbIn.Items.Count);
+                fMulti.ShowForm();
+                Assert.Equal(iPlayers, cmbIn.Items.Count);
+
                 main.ReWriteHTML4VAR(null, Params(null, "Decision", "positive", "Color.Black", null, null, null, null, "GOAL", "No offside"));
                 Assert.Contains("class='headerText positive'>GOAL</span>", Page("VAR"));
 

@@ -1062,6 +1062,12 @@ namespace waterBoard7.forms
         }
         private void dgvPlaylist_DragDrop(object sender, DragEventArgs e)
         {
+            // As with adding and deleting, the order stays while anything plays: moving a row
+            // would shift iPlayedRow onto another clip.
+            if (iStartPlaylistBanner + iVideoPlayedBanner > 0)
+            {
+                return;
+            }
             try
             {
                 Point clientPoint = dgv.PointToClient(new Point(e.X, e.Y));
@@ -1096,8 +1102,8 @@ namespace waterBoard7.forms
 
         public void PlayerPlay(string filePath)
         {
-            // A missing file is skipped in playlist mode by moving to the next row; otherwise
-            // nothing happens.
+            // A missing file is skipped in playlist mode by moving to the next row, while some
+            // row's file is still there; otherwise nothing happens.
             if (File.Exists(filePath))
             {
 
@@ -1119,7 +1125,7 @@ namespace waterBoard7.forms
             }
             else
             {
-                if (iStartPlaylistBanner == 1)
+                if (iStartPlaylistBanner == 1 && dgv.Rows.Cast<DataGridViewRow>().Any(r => File.Exists(Convert.ToString(r.Cells["colPath"].Value))))
                 {
                     PlayerPlaylistNext();
                 }

@@ -736,6 +736,12 @@ namespace waterBoard7.forms
 
         private void dgvPlaylist_DragDrop(object sender, DragEventArgs e)
         {
+            // As with adding and deleting, the order stays while anything plays: moving a row
+            // would shift iPlayedRow onto another clip.
+            if (cG.iStartPlaylistAd + cG.iVideoPlayedAd > 0)
+            {
+                return;
+            }
             try
             {
                 // Fare koordinatlarını DataGridView'e göre ayarla
@@ -796,9 +802,9 @@ namespace waterBoard7.forms
             }
             else
             {
-                // A missing file is skipped only in playlist mode; a single clip with a missing
-                // file does nothing.
-                if (cG.iStartPlaylistAd == 1)
+                // A missing file is skipped only in playlist mode, while some row's file is still
+                // there; a single clip with a missing file does nothing.
+                if (cG.iStartPlaylistAd == 1 && dgv.Rows.Cast<DataGridViewRow>().Any(r => File.Exists(Convert.ToString(r.Cells["colPath"].Value))))
                 {
                     PlayerPlaylistNext();
                 }

@@ -726,6 +726,12 @@ namespace waterBoard7.forms
 
         private void dgvPlaylist_DragDrop(object sender, DragEventArgs e)
         {
+            // As with adding and deleting, the order stays while anything plays: moving a row
+            // would shift iPlayedRow onto another clip.
+            if (cG.iStartPlaylist + cG.iVideoPlayed > 0)
+            {
+                return;
+            }
             try
             {
                 Point clientPoint = dgv.PointToClient(new Point(e.X, e.Y));
@@ -779,8 +785,8 @@ namespace waterBoard7.forms
             }
             else
             {
-                /// Playlist playing then select next item 
-                if (cG.iStartPlaylist == 1)
+                /// Playlist playing then select next item, while some row's file is still there
+                if (cG.iStartPlaylist == 1 && dgv.Rows.Cast<DataGridViewRow>().Any(r => File.Exists(Convert.ToString(r.Cells["colPath"].Value))))
                 {
                     PlayerPlaylistNext();
                 }

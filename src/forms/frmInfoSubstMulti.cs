@@ -39,10 +39,10 @@ namespace waterBoard7.forms {
             sTeam = "Home";
             LoadInitValues();
             LoadSponsorImagesFromXML();
+            dgv.Rows.Clear();
             LoadPlayersToComboBox("common/data/playersHome.xml");
             cmbPlayersIn.Text = string.Empty;
             cmbPlayersOut.Text = string.Empty;
-            dgv.Rows.Clear();
             // The Add2Events toggle state is read back from this border colour. It must always be
             // set from cG.bAdd2Events, or the next click flips the flag the wrong way.
             btnAdd2Events.FlatAppearance.BorderColor = cG.bAdd2Events ? Color.Lime : Color.FromArgb(37, 37, 37);

@@ -582,8 +582,10 @@ namespace waterBoard7.forms
 
         private void timerWait_Tick(object sender, EventArgs e)
         {
-            this.dgv_CellClick(this.dgv, null);
+            // The timer is stopped first, so a LoadPage that finds WebView2 still starting can
+            // start it again for the next try.
             this.timerWait.Enabled = false;
+            this.dgv_CellClick(this.dgv, null);
         }
     }
 }

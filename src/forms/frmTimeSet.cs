@@ -258,12 +258,11 @@ namespace waterBoard7.forms
             this.btnType03.ForeColor = Color.DimGray;
             this.btnType04.ForeColor = Color.DimGray;
 
-            // Missing language entries fall back to the English text given after ??.
-            XDocument xDocument = XDocument.Load(@"common/xml/lang.xml");
-
             // Apply language
             if (System.IO.File.Exists(@"common/xml/lang.xml"))
             {
+                // Missing language entries fall back to the English text given after ??.
+                XDocument xDocument = XDocument.Load(@"common/xml/lang.xml");
                 this.lblP00.Text = xDocument.Element("LANG")?.Element("Periods")?.Element(cG.sLang)?.Value ?? "Periods";
                 this.lblP01.Text = xDocument.Element("LANG")?.Element("FirstPeriod")?.Element(cG.sLang)?.Value ?? "1st Period";
                 this.lblP02.Text = xDocument.Element("LANG")?.Element("SecondPeriod")?.Element(cG.sLang)?.Value ?? "2nd Period";

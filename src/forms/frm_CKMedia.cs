@@ -607,6 +607,9 @@ namespace waterBoard7.forms
 
         private void dgvPlaylist_DragDrop(object sender, DragEventArgs e)
         {
+            // As with adding and deleting, the order stays while anything plays: moving a row
+            // would shift iPlayedRow onto another clip.
+            if (cG.iStartPlaylistCK + cG.iVideoPlayedCK > 0) return;
             try
             {
                 Point clientPoint = dgv.PointToClient(new Point(e.X, e.Y));
@@ -655,8 +658,9 @@ namespace waterBoard7.forms
             }
             else
             {
-                // path not found while the playlist runs: go to the next item
-                if (cG.iStartPlaylistCK == 1)
+                // path not found while the playlist runs: go to the next item, while some row's
+                // file is still there
+                if (cG.iStartPlaylistCK == 1 && dgv.Rows.Cast<DataGridViewRow>().Any(r => File.Exists(Convert.ToString(r.Cells["colPath"].Value))))
                 {
                     PlayerPlaylistNext();
                 }
